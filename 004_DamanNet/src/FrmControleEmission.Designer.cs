@@ -316,7 +316,6 @@ namespace DamanNet
             // 
             this.bEntrantBindingSource.DataMember = "BEntrant";
             this.bEntrantBindingSource.DataSource = this.dsControleEmission1;
-            this.bEntrantBindingSource.Sort = "NumAssure";
             // 
             // bEntrantTableAdapter
             // 
@@ -326,7 +325,6 @@ namespace DamanNet
             // 
             this.bDeclarationBindingSource.DataMember = "BDeclaration";
             this.bDeclarationBindingSource.DataSource = this.dsControleEmission1;
-            this.bDeclarationBindingSource.Sort = "NumAssure";
             // 
             // bDeclarationTableAdapter
             // 
@@ -367,7 +365,9 @@ namespace DamanNet
             ((System.ComponentModel.ISupportInitialize)(this.dsControleEmission1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.viewDeclarationCnssBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bEntrantBindingSource)).EndInit();
+            this.bEntrantBindingSource.Sort = "NumAssure";
             ((System.ComponentModel.ISupportInitialize)(this.bDeclarationBindingSource)).EndInit();
+            this.bDeclarationBindingSource.Sort = "NumAssure";
             ((System.ComponentModel.ISupportInitialize)(this.controleBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bEntCnssBindingSource)).EndInit();
             this.ResumeLayout(false);

@@ -99,14 +99,14 @@ namespace DamanNet
                     AjoutControle(" ", row.JourDeclare, row.Matricule, row.NomPrenom, row.NumAssure, row.SalairePlafonne, row.SalaireReel, "Matricule Déclarant Vide invalid");
                 if (!StringCorrect(row.NomPrenom))
                     AjoutControle(" ", row.JourDeclare, row.Matricule, row.NomPrenom, row.NumAssure, row.SalairePlafonne, row.SalaireReel, "Caractére invalide dans Nom&Prénom");
-                // Any positive pay element needs one of the listed situation codes.
-                if ((row.SalairePlafonne > 0 || row.SalaireReel > 0 || row.JourDeclare > 0) && (row.Situation != "SO" && row.Situation != "DE" && row.Situation != "IT" && row.Situation != "IL" && row.Situation != "AT" && row.Situation != "CS" && row.Situation != "MS" && row.Situation != "MP"))
+                // A positive pay element is not allowed with one of the listed situation codes.
+                if ((row.SalairePlafonne > 0 || row.SalaireReel > 0 || row.JourDeclare > 0) && !(row.Situation != "SO" && row.Situation != "DE" && row.Situation != "IT" && row.Situation != "IL" && row.Situation != "AT" && row.Situation != "CS" && row.Situation != "MS" && row.Situation != "MP"))
                 {
                     AjoutControle(" ", row.JourDeclare, row.Matricule, row.NomPrenom, row.NumAssure, row.SalairePlafonne, row.SalaireReel, "Elements Paie Positifs Non Valide");
                 }
-                // Any zero pay element combined with a non-blank situation code is flagged. A row
-                // can trigger both this rule and the one above it.
-                if ((row.SalairePlafonne == 0 || row.SalaireReel == 0 || row.JourDeclare == 0) && row.Situation.Trim() != "")
+                // Any zero pay element needs a situation code. A row can trigger both this rule and
+                // the one above it.
+                if ((row.SalairePlafonne == 0 || row.SalaireReel == 0 || row.JourDeclare == 0) && row.Situation.Trim() == "")
                 {
                     AjoutControle(" ", row.JourDeclare, row.Matricule, row.NomPrenom, row.NumAssure, row.SalairePlafonne, row.SalaireReel, "Elements Paie Nuls Non Valide");
                 }

@@ -156,7 +156,7 @@ namespace DamanNet
                             Periode = Convert.ToInt32(ligne.Substring(10, 6));
                             RaisonSociale = ligne.Substring(16, 40);
                             Activite = ligne.Substring(56, 40);
-                            Adresse = ligne.Substring(16, 120);
+                            Adresse = ligne.Substring(96, 120);
                             Ville = ligne.Substring(216, 20);
                             CodePostal = ligne.Substring(236, 6);
                             Agence = Convert.ToInt32(ligne.Substring(242, 2));

@@ -61,7 +61,7 @@ namespace Editions
         {
             // A fresh instance on every call, so callers never share one document through this
             // method.
-            RptEtatHPGlobal rpt = new RptEtatHPGlobal();
+            RptGlobaleHP rpt = new RptGlobaleHP();
             rpt.Site = this.Site;
             return rpt;
         }

@@ -95,7 +95,7 @@ namespace Editions
             ultraGridColumn1.Header.Appearance = appearance6;
             ultraGridColumn1.Header.Caption = "Colonne Calc";
             ultraGridColumn1.Header.VisiblePosition = 0;
-            ultraGridColumn1.MaxValue = ((short)(10));
+            ultraGridColumn1.MaxValue = ((short)(11));
             ultraGridColumn1.MinValue = ((short)(1));
             ultraGridColumn1.Width = 99;
             appearance7.TextHAlignAsString = "Right";

@@ -271,8 +271,7 @@ order by tabDonnee.Matricule";
                 // The edition date only reaches the recap when the "Visible" box is ticked. It
                 // goes in as the column default, so it applies only to rows added by the Fill that
                 // follows.
-                if (checkBox2.Checked)
-                    dsEd94211.RecapIR.DateEditionColumn.DefaultValue = txtDate.Value;
+                dsEd94211.RecapIR.DateEditionColumn.DefaultValue = checkBox2.Checked ? (object)txtDate.Value : System.DBNull.Value;
                 recapIRTableAdapter.Fill(dsEd94211.RecapIR, ClasseStatic.Exercice);
                 RptEtatRecapitulatif report = new RptEtatRecapitulatif();
                 report.SetDataSource(dsEd94211);

@@ -309,7 +309,7 @@ namespace Editions
             this.txtDate.Format = DateTimePickerFormat.Short;
             this.txtDate.Location = new System.Drawing.Point(0x22f, 5);
             this.txtDate.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDate.MaxDate = new DateTime(0x7e4, 12, 0x1f, 0, 0, 0, 0);
+            this.txtDate.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new System.Drawing.Size(0x58, 20);
             this.txtDate.TabIndex = 0x74;

@@ -479,7 +479,7 @@ namespace Editions
             this.txtDateEdition.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDateEdition.Location = new System.Drawing.Point(528, 7);
             this.txtDateEdition.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDateEdition.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
+            this.txtDateEdition.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.txtDateEdition.Name = "txtDateEdition";
             this.txtDateEdition.Size = new System.Drawing.Size(86, 20);
             this.txtDateEdition.TabIndex = 3;

@@ -70,7 +70,7 @@ namespace Editions
             }
             if (rdGlobale.Checked)
             {
-                var myRpt = new RptEtatHPGlobal();
+                var myRpt = new RptGlobaleHP();
                 myRpt.SetDataSource(dSEtatPH);
                 myRpt.SetParameterValue(0, row.Libelle);
                 myRpt.SetParameterValue(1, row.Adresse);

@@ -438,7 +438,7 @@ namespace Editions
             this.txtDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDate.Location = new System.Drawing.Point(718, 11);
             this.txtDate.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDate.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
+            this.txtDate.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new System.Drawing.Size(83, 20);
             this.txtDate.TabIndex = 137;
@@ -568,6 +568,7 @@ namespace Editions
 
         private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
         private RptEtatRetraite rptEtatRetraite1;
+        private DsEtatRetraite dsEtatRetraite;
         private System.Windows.Forms.BindingSource periodeMensuelBindingSource;
         private System.Windows.Forms.BindingSource periodeAutreBindingSource;
         private Editions.DsEtatRetraiteTableAdapters.periodeMensuelTableAdapter periodeMensuelTableAdapter;

@@ -192,7 +192,7 @@ namespace Editions
             this.txtDate.Format = DateTimePickerFormat.Short;
             this.txtDate.Location = new Point(114, 7);
             this.txtDate.Margin = new Padding(2);
-            this.txtDate.MaxDate = new DateTime(2020, 12, 31, 0, 0, 0, 0);
+            this.txtDate.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new Size(107, 20);
             this.txtDate.TabIndex = 57;

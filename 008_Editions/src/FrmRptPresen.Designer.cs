@@ -308,7 +308,7 @@ namespace Editions
             this.txtDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtDate.Location = new System.Drawing.Point(122, 4);
             this.txtDate.Margin = new System.Windows.Forms.Padding(2);
-            this.txtDate.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
+            this.txtDate.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new System.Drawing.Size(107, 20);
             this.txtDate.TabIndex = 66;

@@ -17,7 +17,7 @@ namespace Editions
             // first and last rows, or there is no row to select.
             this.periodeMensuelTableAdapter.Fill(this.DsPresence1.periodeMensuel, ClasseStatic.Exercice);
             this.personnelTableAdapter.Fill(this.DsPresence.Personnel, 1);
-            this.societeTableAdapter.Fill(this.DsPresence.Societe, ClasseStatic.Exercice);
+            this.societeTableAdapter.Fill(this.DsPresence.Societe, ClasseStatic.Societe);
             txtDate.Value = ClasseStatic.DateFinExercice;
             // Setting Checked raises radMensuelle_CheckedChanged, which fills the same tables
             // again and repeats the row selection.

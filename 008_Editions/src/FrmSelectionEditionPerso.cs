@@ -4,13 +4,7 @@ using DllBase;
 using System.Data.SqlClient;
 
 using Infragistics.Win.UltraWinGrid;
-using EditionPersonnalise;
-using EditionBrivavo;
 using EditionFenbero;
-
-using EditionTORVONIX;
-using EditionMELVELIA;
-using EditionTornetia;
 
 namespace Editions
 {
@@ -166,7 +160,7 @@ namespace Editions
         {
             if ((CodeParam == 2) || (CodeParam == 4))
             {
-               FrmBulttBrivavo Fiche = new FrmBulttBrivavo();
+               FrmBult Fiche = new FrmBult();
                if (ClasseStatic.FormOpened(this,Fiche.Name) == true)  return;
                Fiche.MdiParent=this.MdiParent;
                Fiche.Show();
@@ -180,7 +174,7 @@ namespace Editions
         {
             if ((CodeParam == 3) || (CodeParam == 5))
             {
-              FrmBuElrivia Fiche = new FrmBuElrivia();
+              FrmBult Fiche = new FrmBult();
               if (ClasseStatic.FormOpened(this, Fiche.Name) == true) return;
               Fiche.MdiParent=this.MdiParent;
               Fiche.Show();
@@ -195,7 +189,7 @@ namespace Editions
         {
             if (CodeParam == 6)
             {
-              FrmbultQuateTec Fiche = new FrmbultQuateTec();
+              FrmBult Fiche = new FrmBult();
               if (ClasseStatic.FormOpened(this, Fiche.Name) == true) return;
                 Fiche.MdiParent=this.MdiParent;
                Fiche.Show();
@@ -210,7 +204,7 @@ namespace Editions
         {
             if (CodeParam == 7)
             {
-               FrmBulAqua Fiche = new FrmBulAqua();
+               FrmBult Fiche = new FrmBult();
                 if (ClasseStatic.FormOpened(this, Fiche.Name) == true)  return;
                 Fiche.MdiParent=this.MdiParent;
                 Fiche.Show();
@@ -239,7 +233,7 @@ namespace Editions
         {
             if (CodeParam == 12)
             {
-              FmbultTORVONIX Fiche=new FmbultTORVONIX();
+              FrmBult Fiche=new FrmBult();
               if (ClasseStatic.FormOpened(this, Fiche.Name) == true) return;
                 Fiche.MdiParent=this.MdiParent;
                 Fiche.Show();
@@ -253,7 +247,7 @@ namespace Editions
         {
             if (CodeParam == 11)
             {
-               FmbulTBrilaFen Fiche = new FmbulTBrilaFen();
+               FrmBult Fiche = new FrmBult();
                if (ClasseStatic.FormOpened(this, Fiche.Name) == true) return;
                 Fiche.MdiParent=this.MdiParent;
                 Fiche.Show();
@@ -267,7 +261,7 @@ namespace Editions
         {
             if (CodeParam == 15)
             {
-              FrmBulTornetia Fiche=new FrmBulTornetia();
+              FrmBult Fiche=new FrmBult();
               if (ClasseStatic.FormOpened(this, Fiche.Name) == true) return;
                 Fiche.MdiParent=this.MdiParent;
                 Fiche.Show();

@@ -15,6 +15,7 @@ namespace Editions
         {
             // Fill must come before SetDataSource, since the report reads the table as it stands.
             // ClearBeforeFill replaces old rows rather than adding to them.
+            intlogementPeriodeTableAdapter.Connection = GcConnection;
             intlogementPeriodeTableAdapter.Fill(this.DsIntLogementPeriode.IntlogementPeriode);
             RptIntLogementPeriode.SetDataSource(this.DsIntLogementPeriode.Tables["IntlogementPeriode"]);
             // The report is assigned again after its data source is set, so the viewer shows the

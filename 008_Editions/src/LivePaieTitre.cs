@@ -14,6 +14,7 @@ namespace Editions
         private void LivePaieTitre_Load(object sender, EventArgs e)
         {
             // Fill must come before SetDataSource, since the report reads the table as it stands.
+            livPaieTitreTableAdapter.Connection = GcConnection;
             livPaieTitreTableAdapter.Fill(this.DsLivTitre.LivPaieTitre);
             RptLivTitre.SetDataSource(this.DsLivTitre.Tables["LivPaieTitre"]);
             // The report is assigned again after loading, so the viewer picks up the new data.

@@ -329,8 +329,8 @@ namespace Editions {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.LivreDePaieRowChanged != null)) {
-                    this.LivreDePaieRowChanged(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
+                if ((this.hc != null)) {
+                    this.hc(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
                 }
             }
             
@@ -338,8 +338,8 @@ namespace Editions {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.LivreDePaieRowChanging != null)) {
-                    this.LivreDePaieRowChanging(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
+                if ((this.hb != null)) {
+                    this.hb(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
                 }
             }
             
@@ -347,8 +347,8 @@ namespace Editions {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.LivreDePaieRowDeleted != null)) {
-                    this.LivreDePaieRowDeleted(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
+                if ((this.he != null)) {
+                    this.he(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
                 }
             }
             
@@ -356,8 +356,8 @@ namespace Editions {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.LivreDePaieRowDeleting != null)) {
-                    this.LivreDePaieRowDeleting(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
+                if ((this.hd != null)) {
+                    this.hd(this, new LivreDePaieRowChangeEvent(((LivreDePaieRow)(e.Row)), e.Action));
                 }
             }
             

@@ -107,10 +107,9 @@ namespace Editions
         {
             if (e.KeyCode == Keys.Tab)
             {
-                 // Tab normalises the typed code to the stored form before the list check: " 0042
-                 // " becomes "42", then is left-padded with spaces to the column's MaxLength, e.g.
-                 // "  42" for a length of 4.
-                 this.cmbrubrique.Text = this.cmbrubrique.Text.Trim().TrimStart('0').PadLeft( dsAfectRubrique9421.Rubrique9421.RubriqueColumn.MaxLength , ' ');
+                 // Tab normalises the typed code before the list check: " 0042 " becomes "42"
+                 // (the Rubrique key is a number, so there is no length to pad to).
+                 this.cmbrubrique.Text = this.cmbrubrique.Text.Trim().TrimStart('0');
  
                 if (this.cmbrubrique.IsItemInList(cmbrubrique.Text) == false)
                 {

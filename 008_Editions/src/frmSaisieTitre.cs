@@ -41,10 +41,9 @@ namespace Editions
 
         private void ultraGrid1_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Checks run only on existing rows; the add-new row is left alone, so an empty or
-            // duplicate entry there is caught only by the column MinValue/MaxValue or by the
-            // database on save.
-            if (ultraGrid1.ActiveRow.IsAddRow == false)
+            // Checks run on the add-new row only, as in the other entry grids: a saved row's key
+            // would otherwise be reported as a duplicate of itself.
+            if (ultraGrid1.ActiveRow.IsAddRow)
             {
                 if (ultraGrid1.ActiveCell.Column.Key == "Colonne")
                 {
@@ -89,9 +88,7 @@ namespace Editions
                     if (ultraGrid1.ActiveCell.Text != "" & ultraGrid1.ActiveRow.Cells["Colonne"].Text != "")
                     {
 
-                        // The key is (Colonne, Ligne); any match in the table counts, including
-                        // the row being edited, so re-leaving a Ligne cell unchanged on a saved
-                        // row reports it as already entered.
+                        // The key is (Colonne, Ligne); any match in the table counts.
                         var aTitre = dsSsTitre1.TitreLivPaie.FindByColonneLigne(Convert.ToByte(ultraGrid1.ActiveRow.Cells["Colonne"].Value), Convert.ToByte(ultraGrid1.ActiveCell.Value));
                         if (aTitre != null)
                         {

@@ -18,7 +18,7 @@ namespace ExcelC
         /// Only the provider and extended properties are set here; the workbook path is appended
         /// after "Data Source=", so the value cannot open a connection until a path is added.
         /// </summary>
-        public string ConStr = "Provider=Microsoft.ACE.OLEDB.12.0;Excel 12.0;HDR=YES;Data Source=";
+        public string ConStr = "Provider=Microsoft.ACE.OLEDB.12.0;Extended Properties='Excel 12.0;HDR=YES';Data Source=";
         public OleDbConnection Connection = new OleDbConnection();
         public OleDbCommand Command = new OleDbCommand();
         public OleDbDataAdapter MovementAdapter = new OleDbDataAdapter();

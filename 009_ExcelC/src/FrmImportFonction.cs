@@ -77,10 +77,9 @@ namespace ExcelC
                 {
                    
                     DsQualification.QualificationRow r = dsQualification.Qualification.NewQualificationRow();
-                    // The lookup uses the raw spreadsheet value, but the stored key is padded to
-                    // six characters below, so a code shorter than six may not match a row already
-                    // added and can appear twice.
-                    DataRow q = dsQualification.Qualification.FindByTypeTableQualification(1, dri["Qualification"].ToString());
+                    // The lookup uses the code padded to six characters, as it is stored below, so a
+                    // code listed twice in the sheet is added once.
+                    DataRow q = dsQualification.Qualification.FindByTypeTableQualification(1, dri["Qualification"].ToString().PadLeft(6));
                     if (q == null)
                     {
                         
@@ -110,7 +109,7 @@ namespace ExcelC
                 foreach (DataRow dri in cs.MovementRecords.Tables[0].Rows)
                 {
                     DsQualification.QualificationRow r = dsQualification.Qualification.NewQualificationRow();
-                    DataRow q = dsQualification.Qualification.FindByTypeTableQualification(2, dri["Fonction"].ToString());
+                    DataRow q = dsQualification.Qualification.FindByTypeTableQualification(2, dri["Fonction"].ToString().PadLeft(6));
                     if (q == null)
                     {
                         r.Qualification = dri["Fonction"].ToString().PadLeft(6);
@@ -138,7 +137,7 @@ namespace ExcelC
                 foreach (DataRow dri in cs.MovementRecords.Tables[0].Rows)
                 {
                     DsQualification.QualificationRow r = dsQualification.Qualification.NewQualificationRow();
-                    DataRow q = dsQualification.Qualification.FindByTypeTableQualification(3, dri["Catégorie"].ToString());
+                    DataRow q = dsQualification.Qualification.FindByTypeTableQualification(3, dri["Catégorie"].ToString().PadLeft(6));
                     if (q == null)
                     {
                         r.Qualification = dri["Catégorie"].ToString().PadLeft(6);

@@ -66,10 +66,11 @@ namespace ExcelC
                 //Pour chaque ligne on ajoute la colomne qui dit si existe ou pas
                 row.Cells["MatriculeInexistant"].Value = false;
 
-                // Rows with a blank employee number keep the flag false, so they are not skipped
-                // by the import loop.
+                // Rows with a blank employee number (a totals line, for example) are flagged too,
+                // so the import loop skips them.
                 if (row.Cells["Matricule"].Value.ToString() == "")
                 {
+                    row.Cells["MatriculeInexistant"].Value = true;
                     continue;
                 }
 

@@ -85,8 +85,8 @@ namespace GpAdmin
                 CommandSociete = Gp.CreateCommand();
 
                 // Rubriques //////////////////////////////////////////
-                CommandSociete.CommandText = "INSERT INTO Rubrique (Rubrique,Libelle,SominfacUser,TypeRubrique,GainRetenue,UniteSaisie,AjoutSoustraction,OrdreEdition,Compte,Sens)\r\n" +
-                                             "select Rubrique,Libelle,SominfacUser,TypeRubrique,GainRetenue,UniteSaisie,AjoutSoustraction,OrdreEdition,Compte,Sens\r\n" +
+                CommandSociete.CommandText = "INSERT INTO Rubrique (Rubrique,Libelle,DorlavoUser,TypeRubrique,GainRetenue,UniteSaisie,AjoutSoustraction,OrdreEdition,Compte,Sens)\r\n" +
+                                             "select Rubrique,Libelle,DorlavoUser,TypeRubrique,GainRetenue,UniteSaisie,AjoutSoustraction,OrdreEdition,Compte,Sens\r\n" +
                                              "from gpcommune.dbo.RubriqueBase\r\n" +
                                              "where Rubrique not in (select Rubrique from Rubrique)";
                 //ExecuteReader ne sert que s'il y a une requete Select               
@@ -124,8 +124,8 @@ namespace GpAdmin
                 {
                 }
                 // Assiettes de Rubriques //////////////////////////////////////////
-                CommandSociete.CommandText = "insert into AssietteRubrique (Assiette,Rubrique,SominfacUser)\r\n" +
-                                             "select Assiette,Rubrique,SominfacUser from gpcommune.dbo.AssietteRubriqueBase\r\n" +
+                CommandSociete.CommandText = "insert into AssietteRubrique (Assiette,Rubrique,DorlavoUser)\r\n" +
+                                             "select Assiette,Rubrique,DorlavoUser from gpcommune.dbo.AssietteRubriqueBase\r\n" +
                                              "where str(Assiette)+str(Rubrique) not in (select str(Assiette)+str(Rubrique) from AssietteRubrique)";
 
                 try

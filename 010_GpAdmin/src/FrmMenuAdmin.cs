@@ -524,10 +524,10 @@ namespace GpAdmin
                 try
                 {
                     SqlConnectionStringBuilder ChaineConnexion = new SqlConnectionStringBuilder();
-                    ChaineConnexion.DataSource = "DorlavoSrv";
-                    ChaineConnexion.InitialCatalog = AutApplication + "Commune";
+                    ChaineConnexion.DataSource = ClasseStatic.NomServeur;
+                    ChaineConnexion.InitialCatalog = ClasseStatic.Application + "Commune";
                     ChaineConnexion.PersistSecurityInfo = true;
-                    ChaineConnexion.UserID = AutApplication + "Admin";
+                    ChaineConnexion.UserID = ClasseStatic.Application + "Admin";
                     ChaineConnexion.Password = txtAdmin.Text;
                     ConnectionCommune.ConnectionString = ChaineConnexion.ConnectionString;
                     ComCommun = ConnectionCommune.CreateCommand();

@@ -46,8 +46,8 @@ namespace ProjetCalcul
             // qualify, nothing is inserted, so the period is left without constants after the
             // delete.
             cmd4.CommandText = "INSERT INTO ConstanteBasePeriode " +
-			   "(IdPeriodePaie,DateApplication,JourOuvMois,JourOuvAnnee,HeureJour,HeuresMois\r\n,IgrPeriodePresence,RegularisationIgr,Arrondi,TauxCnssSL,TauxCnssAF,TauxCnssPS\r\n,TauxCnssFP,PlafCnssSL,TauxAmoSalariale,TauxAmoPatronale,DedFamilleCharge,PlafDedFamille )\r\n" +
-		"select	@IdPeriodePaie,DateApplication,JourOuvMois,JourOuvAnnee,HeureJour,HeuresMois\r\n,IgrPeriodePresence,RegularisationIgr,Arrondi,TauxCnssSL,TauxCnssAF,TauxCnssPS\r\n,TauxCnssFP,PlafCnssSL,TauxAmoSalariale,TauxAmoPatronale,DedFamilleCharge,PlafDedFamille  \r\n" +
+			   "(IdPeriodePaie,DateApplication,JourOuvMois,JourOuvAnnee,HeureJour,HeureMois\r\n,IgrPeriodePresence,RegularisationIgr,Arrondi,TauxCnssSL,TauxCnssAF,TauxCnssPS\r\n,TauxCnssFP,PlafCnssSL,TauxAmoSalariale,TauxAmoPatronale,DedFamilleCharge,PlafDedFamille )\r\n" +
+		"select	@IdPeriodePaie,DateApplication,JourOuvMois,JourOuvAnnee,HeureJour,HeureMois\r\n,IgrPeriodePresence,RegularisationIgr,Arrondi,TauxCnssSL,TauxCnssAF,TauxCnssPS\r\n,TauxCnssFP,PlafCnssSL,TauxAmoSalariale,TauxAmoPatronale,DedFamilleCharge,PlafDedFamille  \r\n" +
 		"from Gp"+ClasseStatic.Societe+".dbo.ConstanteBase\r\nwhere DateApplication = (select max(DateApplication) from Gp"+ClasseStatic.Societe+".dbo.ConstanteBase \r\nwhere DateApplication <= @DateFin )";
             cmd4.Parameters.AddWithValue("@IdPeriodePaie", CmbPeriode.ActiveRow.Cells["IdPeriodepaie"].Value);
             DateTime dateFin;

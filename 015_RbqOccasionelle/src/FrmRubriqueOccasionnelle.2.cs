@@ -439,7 +439,7 @@ namespace RbqOccasionelle
                 }
                 prdeAutreReprendreTableAdapter.Fill(dsReprisePeriode1.PrdeAutreReprendre, System.Convert.ToInt32(CmbPeriode.Value), Convert.ToInt32(CmbRubrique.Value));
             }
-            if (CmbRubrique.ActiveRow != null)
+            if (CmbRubrique.ActiveRow != null && !PeriodeCloturee)
                 GridSaisie.Enabled = true;
             // Entry stays disabled when there are no employees to choose from.
             if (CmbMatricule.Rows.Count == 0)

@@ -159,9 +159,8 @@ namespace RbqOccasionelle
 
 
     /// <summary>
-    /// The delete keys only on the period and the pay item, not on the row, so one selected row
-    /// removes every entry of that period and pay item. Each further selected row reruns the same
-    /// delete.
+    /// Deletes, for the chosen period and pay item, the entries whose Selection box is ticked, then
+    /// reloads the grid.
     /// </summary>
     private void buttonSupSelc_Click(object sender, System.EventArgs e)
     {
@@ -171,8 +170,9 @@ namespace RbqOccasionelle
         if (Convert.ToBoolean(row.Cells["Selection"].Value) == true)
         {
           cmd.Connection = GcConnection;
-          cmd.CommandText = "delete from RubriqueOccasionnelle where IdPeriodePaie=@IdPeriodePaie and rubrique=@Rubrique";
+          cmd.CommandText = "delete from RubriqueOccasionnelle where IdPeriodePaie=@IdPeriodePaie and rubrique=@Rubrique and IdOccasionnelle=@IdOccasionnelle";
           cmd.Parameters.Clear();
+          cmd.Parameters.AddWithValue("@IdOccasionnelle", row.Cells["IdOccasionnelle"].Value);
           // A null combo value is sent as DBNull; in SQL, comparing with NULL matches no rows, so
           // nothing is deleted.
           cmd.Parameters.AddWithValue("@IdPeriodePaie", CmbPeriode.Value ?? DBNull.Value);

@@ -413,7 +413,7 @@ namespace RbqOccasionelle
                     GridSaisie.DisplayLayout.Bands[0].Columns["Multiplicateur"].DefaultCellValue = 1.5;
                 if (Convert.ToInt16(CmbRubrique.Value) == 10014 || Convert.ToInt16(CmbRubrique.Value) == 10024)
                     GridSaisie.DisplayLayout.Bands[0].Columns["Multiplicateur"].DefaultCellValue = 2;
-                GridSaisie.Enabled = gbInitialiser.Enabled = true;
+                GridSaisie.Enabled = gbInitialiser.Enabled = !PeriodeCloturee;
                 // In leave mode the rubrique is always 10030, whatever is chosen in CmbRubrique,
                 // and the staff list uses the leave-aware queries that take the period and
                 // financial year.

@@ -339,9 +339,9 @@ namespace Rubrique
         private void ultraGrid1_AfterRowActivate(object sender, EventArgs e)
         {
             // Gain/retenue, unit and add/subtract follow the child rows of the Band 0
-            // Rubrique1_Paie band. They are disabled when the row has none and editable when it
-            // has some.
-            if (ultraGrid1.ActiveRow.HasChild() == false)
+            // Rubrique1_Paie band. They are disabled when the row has some (the item is already
+            // used in pay) and editable when it has none.
+            if (ultraGrid1.ActiveRow.HasChild() == true)
             {
                 ultraGrid1.DisplayLayout.Bands[0].Columns["GainRetenue"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
                 ultraGrid1.DisplayLayout.Bands[0].Columns["UniteSaisie"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;

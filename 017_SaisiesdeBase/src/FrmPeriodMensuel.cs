@@ -18,14 +18,14 @@ namespace Saisies_de_Base
             // Both adapters must share GcConnection before either Fill runs.
             periodeMensuelTableAdapter.Connection = paieTableAdapter.Connection = GcConnection;
             paieTableAdapter.Fill(DsPrdeMsuel1.Paie);
-            // Any count other than 12 adds a full set of rows for every month, without removing
-            // those already loaded, so a partial year gets duplicates alongside its existing
-            // months. Fill clears the table first because ClearBeforeFill is true.
+            // Any count other than 12 adds the months of the year that are not loaded yet. Fill
+            // clears the table first because ClearBeforeFill is true.
             if (periodeMensuelTableAdapter.Fill(DsPrdeMsuel1.periodeMensuel, ClasseStatic.Exercice) !=
                 12)
                 for(date = ClasseStatic.DateDebutExercice;date< ClasseStatic.DateFinExercice;
                     date = date.AddMonths(1))
                 {
+                    if (DsPrdeMsuel1.periodeMensuel.Rows.Find(new object[] { ClasseStatic.Exercice, Convert.ToByte(date.Month) }) != null) continue;
                     DsPrdeMsuel.periodeMensuelRow periodeMsuelrow=DsPrdeMsuel1.periodeMensuel.NewperiodeMensuelRow();
                     periodeMsuelrow.Exercice =ClasseStatic.Exercice;
                     // Periode holds the calendar month, so a year starting in July makes July

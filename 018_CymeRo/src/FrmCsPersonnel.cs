@@ -5,44 +5,6 @@ namespace CymeRo
 {
     public partial class FrmCsPersonnel : DllBase.GcFrmBase
     {
-        /// <summary>
-        /// This is the typed dataset holding every table shown on the form. The grids and combos
-        /// bind to it through the binding sources.
-        /// </summary>
-        private GpCsltPers GpCsltPers1;
-        private System.Windows.Forms.BindingSource personnelBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.PersonnelTableAdapter personnelTableAdapter;
-        private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.TabPage tabPage2;
-        private DllBase.GridBase ultraGrid1;
-        private DllBase.GridBase ultraGrid2;
-        private DllBase.btnValider btnValider;
-        private System.Windows.Forms.BindingSource rubriqueOccasionnelleBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.RubriqueOccasionnelleTableAdapter rubriqueOccasionnelleTableAdapter;
-        private System.Windows.Forms.BindingSource chantierBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.ChantierTableAdapter chantierTableAdapter;
-        private System.Windows.Forms.BindingSource categorieBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.CategorieTableAdapter categorieTableAdapter;
-        private System.Windows.Forms.BindingSource fonctionBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.FonctionTableAdapter fonctionTableAdapter;
-        private System.Windows.Forms.BindingSource qualificationBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.QualificationTableAdapter qualificationTableAdapter;
-        private System.Windows.Forms.BindingSource villeBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.VilleTableAdapter villeTableAdapter;
-        private Infragistics.Win.UltraWinGrid.UltraCombo CmbVille;
-        private Infragistics.Win.UltraWinGrid.UltraCombo CmbQualification;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmbchantier;
-        private Infragistics.Win.UltraWinGrid.UltraCombo CmCategorie;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmbFction;
-        private Infragistics.Win.UltraWinGrid.UltraCombo CmbAgence;
-        private Infragistics.Win.UltraWinGrid.UltraCombo CmbBanque;
-        private System.Windows.Forms.BindingSource agenceBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.AgenceTableAdapter agenceTableAdapter;
-        private System.Windows.Forms.BindingSource banqueBindingSource;
-        private CymeRo.GpCsltPersTableAdapters.BanqueTableAdapter banqueTableAdapter;
-        private System.ComponentModel.IContainer components = null;
-
         public FrmCsPersonnel()
         {
             InitializeComponent();
@@ -274,15 +236,6 @@ namespace CymeRo
         private void ultraGrid2_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

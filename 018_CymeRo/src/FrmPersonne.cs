@@ -11,38 +11,6 @@ namespace CymeRo
 {
     public partial class FrmPersonne : GcFrmBase
 {
-        private TabControl tabControl1;
-        private TabPage tabPage1;
-        private GridBase ultraGrid1;
-        private DsSaisiePers dsSaisiePers1;
-        private BindingSource personnelBindingSource;
-        private DsSaisiePersTableAdapters.PersonnelTableAdapter personnelTableAdapter;
-        private UltraCombo CmbVille;
-        private UltraCombo cmbFction;
-        private UltraCombo CmbQualification;
-        private UltraCombo CmCategorie;
-        private UltraCombo cmbchantier;
-        private BindingSource villeBindingSource;
-        private DsSaisiePersTableAdapters.VilleTableAdapter villeTableAdapter;
-        private BindingSource categorieBindingSource;
-        private DsSaisiePersTableAdapters.CategorieTableAdapter categorieTableAdapter;
-        private BindingSource qualificationBindingSource;
-        private DsSaisiePersTableAdapters.QualificationTableAdapter qualificationTableAdapter;
-        private BindingSource chantierBindingSource;
-        private DsSaisiePersTableAdapters.ChantierTableAdapter chantierTableAdapter;
-        private BindingSource fonctionBindingSource;
-        private DsSaisiePersTableAdapters.FonctionTableAdapter fonctionTableAdapter;
-        private BindingSource paieBindingSource;
-        private DsSaisiePersTableAdapters.PaieTableAdapter paieTableAdapter;
-        private DllBase.btnValider btnValider;
-        private BindingSource typeFraisProfBindingSource;
-        private DsSaisiePersTableAdapters.TypeFraisProfTableAdapter typeFraisProfTableAdapter;
-        private UltraCombo CmbBanque;
-        private UltraCombo CmbAgence;
-        private BindingSource banqueBindingSource;
-        private DsSaisiePersTableAdapters.BanqueTableAdapter banqueTableAdapter;
-        private BindingSource agenceBindingSource;
-        private DsSaisiePersTableAdapters.AgenceTableAdapter agenceTableAdapter;
         OpenFileDialog openFileDialog1 = new OpenFileDialog();
         private IContainer components = null;
 

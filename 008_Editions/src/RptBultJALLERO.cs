@@ -1,0 +1,29 @@
+namespace Editions
+{
+    using System.ComponentModel;
+    using CrystalDecisions.CrystalReports.Engine;
+
+    /// <summary>
+    /// Typed wrapper over the embedded RptBultJALLERO.rpt: payslip over DsBul (Paie with year-to-date totals); parameters TesteRup, DateDebut, DateFin, NomSociete, Societe, NumAffilie, masquer la date (client layout).
+    /// </summary>
+    public class RptBultJALLERO : ReportClass
+    {
+        public override string ResourceName
+        {
+            get { return "RptBultJALLERO.rpt"; }
+            set { }
+        }
+
+        public override bool NewGenerator
+        {
+            get { return true; }
+            set { }
+        }
+
+        public override string FullResourceName
+        {
+            get { return "Editions.RptBultJALLERO.rpt"; }
+            set { }
+        }
+    }
+}

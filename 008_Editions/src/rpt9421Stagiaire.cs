@@ -1,0 +1,29 @@
+namespace Editions
+{
+    using System.ComponentModel;
+    using CrystalDecisions.CrystalReports.Engine;
+
+    /// <summary>
+    /// Typed wrapper over the embedded rpt9421Stagiaire.rpt: 9421 statement, trainees (Etat9421); parameters Exercice, Libelle, NumIdent.
+    /// </summary>
+    public class rpt9421Stagiaire : ReportClass
+    {
+        public override string ResourceName
+        {
+            get { return "rpt9421Stagiaire.rpt"; }
+            set { }
+        }
+
+        public override bool NewGenerator
+        {
+            get { return true; }
+            set { }
+        }
+
+        public override string FullResourceName
+        {
+            get { return "Editions.rpt9421Stagiaire.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace GpTests
+{
+    /// <summary>Conduite des fenêtres comme le ferait un utilisateur : affichage, attente, boîtes de message.</summary>
+    public static class Ihm
+    {
+        /// <summary>Textes des boîtes de message fermées par FermerMessages.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        private static Timer minuterie;
+        private static DialogResult reponse;
+
+        public static T Afficher<T>(T fiche) where T : Form
+        {
+            fiche.Show();
+            Attendre();
+            return fiche;
+        }
+
+        public static void Attendre(int ms = 50)
+        {
+            DateTime fin = DateTime.Now.AddMilliseconds(ms);
+            do Application.DoEvents(); while (DateTime.Now < fin);
+        }
+
+        /// <summary>Répond désormais à chaque boîte de message par reponse, après en avoir noté le texte.</summary>
+        public static void FermerMessages(DialogResult reponseDonnee = DialogResult.OK)
+        {
+            reponse = reponseDonnee;
+            Messages.Clear();
+            if (minuterie != null) return;
+            minuterie = new Timer { Interval = 100 };
+            minuterie.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    object texte = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                    Messages.Add(Convert.ToString(texte));
+                    f.DialogResult = reponse;
+                    return;
+                }
+            };
+            minuterie.Start();
+        }
+
+        public static Control Controle(Control fiche, string nom)
+        {
+            Control[] trouves = fiche.Controls.Find(nom, true);
+            if (trouves.Length == 0) throw new ArgumentException("contrôle introuvable : " + nom);
+            return trouves[0];
+        }
+
+        public static void Saisir(Control fiche, string nom, string texte)
+        {
+            Controle(fiche, nom).Text = texte;
+        }
+
+        public static void Cliquer(Control fiche, string nom)
+        {
+            ((IButtonControl)Controle(fiche, nom)).PerformClick();
+            Attendre();
+        }
+
+        /// <summary>La fiche ouverte de ce type, ou null.</summary>
+        public static T Ouverte<T>() where T : Form
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f is T && f.Visible) return (T)f;
+            return null;
+        }
+
+        public static void Fermer(Form fiche)
+        {
+            if (!fiche.IsDisposed) fiche.Close();
+            if (!fiche.IsDisposed) fiche.Dispose();
+            Attendre();
+        }
+    }
+}
