@@ -194,3 +194,10 @@ CREATE TABLE BaremeIgr (
     Taux decimal(10,2) NULL,
     Deduction decimal(18,2) NULL
 )
+
+-- 010_GpAdmin
+-- Accès des utilisateurs aux échanges EDI (FrmAccesEDI).
+CREATE TABLE AccesEDI (
+    NomUtilisateur nvarchar(20) NOT NULL PRIMARY KEY,
+    Autorisation bit NOT NULL DEFAULT 0
+)

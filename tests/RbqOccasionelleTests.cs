@@ -211,7 +211,7 @@ namespace GpTests
             const short ex = 2064;
             Exercice(ex);
             foreach (string m in new[] { "  Q941", "  Q942", "  Q943" }) Salarie(m, "NOM" + m.Trim(), "CH" + m.Trim(), ex);
-            Serveur.Executer("Gp0001", "INSERT INTO CongeDroit (Exercice, Matricule, NombreJour) VALUES (@e, '   941', 18), (@e, '   942', 0), (@e, '   943', 24)", "@e", ex);
+            Serveur.Executer("Gp0001", "INSERT INTO CongeDroit (Exercice, Matricule, NombreJour) VALUES (@e, '  Q941', 18), (@e, '  Q942', 0), (@e, '  Q943', 24)", "@e", ex);
             Saisie("  Q943", 10030, Id(ex, 2), new DateTime(ex, 2, 28), 4);
             // Congés > Gestion des Départs > Saisie: the module is not licensed, so the item stays disabled and the form
             // is opened as its handler opens it.
@@ -226,7 +226,7 @@ namespace GpTests
             Ihm.Cliquer(fiche, "btnAuto");
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
-            CollectionAssert.AreEqual(new[] { "  Q941|31/07/2064|18|1|CH941|206407", "  Q943|31/07/2064|20|1|CH943|206407" }, Saisies(10030, Id(ex, 7)));
+            CollectionAssert.AreEqual(new[] { "  Q941|31/07/2064|18|1|CHQ941|206407", "  Q943|31/07/2064|20|1|CHQ943|206407" }, Saisies(10030, Id(ex, 7)));
             // A second click adds nothing: the employee already has an entry at that date.
             Ihm.Cliquer(fiche, "btnAuto");
             Assert.IsFalse(((DataSet)typeof(FrmRubriqueOccasionnelle).GetField("DsRubrqOccasnl1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(fiche)).HasChanges());

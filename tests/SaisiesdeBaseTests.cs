@@ -145,7 +145,7 @@ namespace GpTests
         [Test]
         public void PeriodesMensuels_DouzeMoisGeneres_ModifiesEtEnregistres()
         {
-            FrmPeriodMensuel fiche = Ouvrir<FrmPeriodMensuel>("pToolStripMenuItem", 2031);
+            FrmPeriodMensuel fiche = Ouvrir<FrmPeriodMensuel>("pToolStripMenuItem", 2043);
             GridBase grille = Grille(fiche, "ultraGrid2");
             Assert.AreEqual(12, grille.Rows.Count);
             Taper(grille, Ligne(grille, "Periode", 2), "DureeJour", "24");
@@ -154,11 +154,11 @@ namespace GpTests
             grille.PerformAction(UltraGridAction.NextCell);
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
-            DataTable t = Serveur.Lire("Gp0001", "SELECT Periode, DateDebut, DateFin, DureeJour, Cloturee, IdPeriodePaie FROM PeriodeMensuel WHERE Exercice = 2031 ORDER BY Periode");
+            DataTable t = Serveur.Lire("Gp0001", "SELECT Periode, DateDebut, DateFin, DureeJour, Cloturee, IdPeriodePaie FROM PeriodeMensuel WHERE Exercice = 2043 ORDER BY Periode");
             Assert.AreEqual(12, t.Rows.Count);
-            CollectionAssert.AreEqual(new object[] { (byte)1, new DateTime(2031, 1, 1), new DateTime(2031, 1, 31), (short)26, true, 2031011 }, t.Rows[0].ItemArray);
-            CollectionAssert.AreEqual(new object[] { (byte)2, new DateTime(2031, 2, 1), new DateTime(2031, 2, 28), (short)24, false, 2031021 }, t.Rows[1].ItemArray);
-            Assert.AreEqual(new DateTime(2031, 12, 31), t.Rows[11]["DateFin"]);
+            CollectionAssert.AreEqual(new object[] { (byte)1, new DateTime(2043, 1, 1), new DateTime(2043, 1, 31), (short)26, true, 2043011 }, t.Rows[0].ItemArray);
+            CollectionAssert.AreEqual(new object[] { (byte)2, new DateTime(2043, 2, 1), new DateTime(2043, 2, 28), (short)24, false, 2043021 }, t.Rows[1].ItemArray);
+            Assert.AreEqual(new DateTime(2043, 12, 31), t.Rows[11]["DateFin"]);
         }
 
         /// <summary>Une date comme l'utilisateur la tape (format court du poste).</summary>

@@ -34,11 +34,11 @@ namespace GpAdmin
             }
             if (!AutConge)
             {
-                Cb5.Enabled = mnOuverture.Enabled = false;
+                Cb3.Enabled = mnOuverture.Enabled = false;
             }
             if (!AutPret)
             {
-                Cb4.Enabled = mnEtatSynthese.Enabled = false;
+                Cb5.Enabled = mnEtatSynthese.Enabled = false;
             }
 
             cbUtilisateur.PerformAction(UltraComboAction.Dropdown);
