@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -74,19 +73,12 @@ namespace GpTests
             return grille.Rows.First(r => Convert.ToString(r.Cells["Societe"].Value) == code);
         }
 
-        /// <summary>Les tables ...Base que chaque nouvelle société recopie, et les bases comptables (stubs/SqlServer/Cg).</summary>
+        /// <summary>Les tables ...Base que chaque nouvelle société recopie (les bases comptables CgCommune et Cg0001 viennent de la première installation).</summary>
         [OneTimeSetUp]
         public void Preparer()
         {
             Serveur.Executer("GpCommune", "INSERT INTO RubriqueBase (Rubrique, Libelle, DorlavoUser, TypeRubrique, GainRetenue) VALUES (100, 'SALAIRE DE BASE', 0, 1, 1)");
             Serveur.Executer("GpCommune", "INSERT INTO AssietteRubriqueBase (Assiette, Rubrique, DorlavoUser) VALUES (1, 100, 0)");
-            string cg = Path.Combine(Serveur.Depot, "stubs", "SqlServer", "Cg");
-            Serveur.Executer("master", "CREATE DATABASE CgCommune");
-            Serveur.Executer("CgCommune", File.ReadAllText(Path.Combine(cg, "CgCommune.sql")));
-            Serveur.Executer("CgCommune", "INSERT INTO Societe (Societe, Libelle) VALUES ('0001', 'COMPTA DEMO')");
-            Serveur.Executer("master", "CREATE DATABASE Cg0001");
-            Serveur.Executer("Cg0001", File.ReadAllText(Path.Combine(cg, "CgSociete.sql")));
-            Serveur.Executer("Cg0001", "INSERT INTO Journal (Journal, Libelle) VALUES ('OD', 'OPERATIONS DIVERSES')");
         }
 
         [OneTimeTearDown]

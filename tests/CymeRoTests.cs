@@ -254,6 +254,61 @@ namespace GpTests
             Assert.AreEqual(DateTime.Today, Convert.ToDateTime(r["DateEvenement"]).Date);
         }
 
+        // ---- Frais professionnels ----
+
+        [Test]
+        public void FraisProf_TypeParSalarie_EnregistreAvecTauxEtPlafond_PuisConsulte()
+        {
+            Serveur.Executer(Gc, "INSERT INTO TypeFraisProf (TypeFraisProf, Libelle, TauxFraisProf, PlafFraisProf) VALUES ('T81', 'FRAIS T', 25, 2500)");
+            FraisProfMatricule fiche = Ouvrir<FraisProfMatricule>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnFraisProf");
+            ((UltraCombo)Ihm.Controle(fiche, "CmbCategorie")).Value = "   C82";
+            Ihm.Attendre();
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Choisir(grille, l, "Matricule", "   812");
+            Choisir(grille, l, "TypeFraisProf", "T81");
+            CollectionAssert.AreEqual(new[] { "Confirmer la Modification Taux  SVP !" }, Ihm.Messages);
+            Valider(fiche, "btnValider1");
+            DataRow r = Lire("SELECT * FROM FraisProfMatricule WHERE Matricule = '   812'");
+            Assert.AreEqual("T81", r["TypeFraisProf"]);
+            Assert.AreEqual(25m, Convert.ToDecimal(r["TauxFraisProf"]));
+            Assert.AreEqual(2500m, Convert.ToDecimal(r["PlafFraisProf"]));
+            ((TabControl)Ihm.Controle(fiche, "tabControl1")).SelectedIndex = 1;
+            ((UltraCombo)Ihm.Controle(fiche, "CmbCatgDb")).Value = "   C82";
+            ((UltraCombo)Ihm.Controle(fiche, "CmbCategFin")).Value = "   C82";
+            Ihm.Cliquer(fiche, "btnRecherche1");
+            UltraGridRow c = Ligne(Grille(fiche, "ultraGrid2"), "Matricule", "   812");
+            Assert.AreEqual("FRAIS T", c.Cells["Libelle"].Value);
+            Assert.AreEqual(2500m, Convert.ToDecimal(c.Cells["PlafFraisProf"].Value));
+        }
+
+        [Test]
+        public void CarriereNotation_NotePourUnSalarie_EnregistreeSousSonEvenement()
+        {
+            FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereNotation");
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Choisir(grille, l, "Matricule", "   812");
+            Taper(grille, l, "NoteNumerique", "15");
+            Valider(fiche);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            DataRow r = Lire("SELECT * FROM ECarriere WHERE Matricule = '   812' AND Evenement = 5");
+            Assert.AreEqual(15, Convert.ToInt32(r["NoteNumerique"]));
+        }
+
+        // ---- Personnel : Consultation détaillée et saisie détaillée ----
+
+        [Test]
+        public void ConsultationDetaillee_ModifieUnSalarie_Enregistre()
+        {
+            FrmPersonne fiche = Ouvrir<FrmPersonne>(2026, "mnConsultation", "consultationToolStripMenuItem6");
+            GridBase grille = Grille(fiche);
+            Taper(grille, Ligne(grille, "Matricule", "   810"), "Cin", "JK810");
+            Valider(fiche);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual("JK810", Lire("SELECT Cin FROM Personnel WHERE Matricule = '   810'")["Cin"]);
+        }
+
         // ---- Présences : Saisie ----
 
         private FrmSsPresences SaisiePresences(int idPeriode)

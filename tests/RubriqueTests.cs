@@ -50,14 +50,10 @@ namespace GpTests
                     "@r", rubriques[i], "@l", rubriques[i + 1], "@t", Convert.ToInt32(rubriques[i]) / 1000 == 12 ? 1200 : 1100, "@g", rubriques[i + 2]);
         }
 
-        /// <summary>La société comptable code (bases CgCommune et Cg&lt;code&gt; de la comptabilité, schéma de stubs/SqlServer/Cg).</summary>
+        /// <summary>La société comptable code (ligne de CgCommune, créée à la première installation, et base Cg&lt;code&gt;, schéma de stubs/SqlServer/Cg).</summary>
         private static void Compta(string code, int modele, params string[] comptes)
         {
             string cg = Path.Combine(Serveur.Depot, "stubs", "SqlServer", "Cg");
-            bool nouvelle = true;
-            try { Serveur.Executer("master", "CREATE DATABASE CgCommune"); }
-            catch (System.Data.SqlClient.SqlException) { nouvelle = false; } // déjà créée (par les tests d'administration)
-            if (nouvelle) Serveur.Executer("CgCommune", File.ReadAllText(Path.Combine(cg, "CgCommune.sql")));
             Serveur.Executer("CgCommune", "INSERT INTO Societe (Societe, Libelle, ModeleNormalSimplifie) VALUES (@s, 'COMPTA', @m)", "@s", code, "@m", modele);
             Serveur.Executer("master", "CREATE DATABASE Cg" + code);
             Serveur.Executer("Cg" + code, File.ReadAllText(Path.Combine(cg, "CgSociete.sql")));

@@ -251,7 +251,7 @@ MessageBox.Show("saisie invalide");
         }
       private void ultraGrid1_DoubleClickCell(object sender, Infragistics.Win.UltraWinGrid.DoubleClickCellEventArgs e)
       {
-          if (e.Cell.Column.Key == "Image") 
+          if (e.Cell.Column.Key == "Photo") 
             {
                 openFileDialog1.Filter = "Bitmap|*.bmp|Image JPG|*.jpg";
                 if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
