@@ -1,102 +1,28 @@
 namespace EditionGRH
 {
-    using System;
-    using System.ComponentModel;
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     /// <summary>
     /// Wrapper over CrFraisMedicaux.rpt, the medical expense files (DsFraisMedicaux). The report is given its data by SetDataSource.
     /// </summary>
     public class CrFraisMedicaux : ReportClass
     {
-        public CrFraisMedicaux()
-        {
-        }
-
         public override string ResourceName
         {
-            get
-            {
-                return "CrFraisMedicaux.rpt";
-            }
-            set
-            {
-                // do nothing
-            }
+            get { return "CrFraisMedicaux.rpt"; }
+            set { }
         }
 
         public override bool NewGenerator
         {
-            get
-            {
-                return true;
-            }
-            set
-            {
-                // do nothing
-            }
+            get { return true; }
+            set { }
         }
 
         public override string FullResourceName
         {
-            get
-            {
-                return @"EditionGRH.CrFraisMedicaux.rpt";
-            }
-            set
-            {
-                // do nothing
-            }
+            get { return "EditionGRH.CrFraisMedicaux.rpt"; }
+            set { }
         }
-
-        #region Report Sections
-
-        [Browsable(false), DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public Section Section1
-        {
-            get
-            {
-                return ReportDefinition.Sections[0];
-            }
-        }
-
-        [Browsable(false), DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public Section Section2
-        {
-            get
-            {
-                return ReportDefinition.Sections[1];
-            }
-        }
-
-        [Browsable(false), DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public Section Section3
-        {
-            get
-            {
-                return ReportDefinition.Sections[2];
-            }
-        }
-
-        [Browsable(false), DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public Section Section4
-        {
-            get
-            {
-                return ReportDefinition.Sections[3];
-            }
-        }
-
-        [Browsable(false), DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public Section Section5
-        {
-            get
-            {
-                return ReportDefinition.Sections[4];
-            }
-        }
-
-        #endregion
     }
 }
