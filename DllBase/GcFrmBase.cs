@@ -54,8 +54,63 @@ namespace DllBase
                 if (ClasseStatic.NomUtilisateur != null)
                     ClasseStatic.ChaineCommune = ConnectionCommune.ConnectionString;
                 btnFermer.Location = new System.Drawing.Point(ClientSize.Width - btnFermer.Width - 12, ClientSize.Height - btnFermer.Height - 12);
+                Conversions(this);
             }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Chez .NET, Validate valide le contrôle actif et le EndEdit qui suit reporte chaque contrôle lié dans la ligne
+        /// courante ; sous Mono, Validate n'est pas implémenté et EndEdit ne reporte rien : les contrôles liés sont reportés ici.
+        /// </summary>
+        public new bool Validate()
+        {
+            Reporter(this);
+            return base.Validate();
+        }
+
+        private static void Reporter(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                    if (b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
+                Reporter(c);
+            }
+        }
+
+        /// <summary>Image affichée pour une colonne image vide (DBNull), rendue DBNull à l'enregistrement.</summary>
+        private static readonly System.Drawing.Bitmap SansImage = new System.Drawing.Bitmap(1, 1);
+
+        /// <summary>
+        /// Le Binding de Mono ne convertit pas comme celui de .NET : Boolean/DBNull en CheckState (Checked, Unchecked,
+        /// Indeterminate), DBNull en Image (pas d'image), un texte vide en DBNull pour une colonne non texte, et une valeur DBNull qu'une propriété valeur (DateTime...)
+        /// ne peut prendre laisse chez .NET le contrôle tel quel ; sous Mono elle lève une exception. Même conduite ici.
+        /// </summary>
+        private static void Conversions(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                {
+                    Binding liaison = b;
+                    liaison.Format += (s, ev) =>
+                    {
+                        if (ev.DesiredType == typeof(CheckState) && !(ev.Value is CheckState))
+                            ev.Value = ev.Value is bool coche ? (coche ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
+                        else if (ev.Value is DBNull && ev.DesiredType == typeof(System.Drawing.Image))
+                            ev.Value = SansImage;
+                        else if (ev.Value is DBNull && ev.DesiredType.IsValueType)
+                            ev.Value = System.ComponentModel.TypeDescriptor.GetProperties(liaison.Control)[liaison.PropertyName].GetValue(liaison.Control);
+                    };
+                    liaison.Parse += (s, ev) =>
+                    {
+                        if (ev.Value is CheckState etat) ev.Value = etat == CheckState.Indeterminate ? (object)DBNull.Value : etat == CheckState.Checked;
+                        else if (ev.Value == SansImage || ev.Value is string texte && texte.Length == 0 && ev.DesiredType != typeof(string)) ev.Value = DBNull.Value;
+                    };
+                }
+                Conversions(c);
+            }
         }
     }
 }

@@ -254,6 +254,19 @@ namespace GpTests
             Assert.AreEqual(DateTime.Today, Convert.ToDateTime(r["DateEvenement"]).Date);
         }
 
+        [Test]
+        public void CarriereCategorie_CategorieChoisieDansLaListe_EnregistreeParSonCode()
+        {
+            FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereCategorie");
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Choisir(grille, l, "Matricule", "   810");
+            Choisir(grille, l, "Categorie", "OUVRIERS T");
+            Valider(fiche);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual("   C82", Lire("SELECT Categorie FROM ECarriere WHERE Matricule = '   810' AND Evenement = 2")["Categorie"]);
+        }
+
         // ---- Frais professionnels ----
 
         [Test]
@@ -307,6 +320,127 @@ namespace GpTests
             Valider(fiche);
             CollectionAssert.IsEmpty(Ihm.Messages);
             Assert.AreEqual("JK810", Lire("SELECT Cin FROM Personnel WHERE Matricule = '   810'")["Cin"]);
+        }
+
+        /// <summary>Entre dans le contrôle, y saisit, puis passe au suivant (le contrôle quitté est validé).</summary>
+        private static void Remplir(Form fiche, string nom, Action<Control> saisie)
+        {
+            Control c = Ihm.Controle(fiche, nom);
+            c.Focus();
+            saisie(c);
+            c.Parent.SelectNextControl(c, true, true, true, true);
+            Ihm.Attendre();
+        }
+
+        [Test]
+        public void SaisieDetaillee_NouvelEmploye_FicheEnregistreeAvecSesCases()
+        {
+            Serveur.Executer("GpCommune", "INSERT INTO Banque (Banque, Libelle) VALUES ('B83', 'BANQUE T'); INSERT INTO Agence (Banque, Agence, Libelle) VALUES ('B83', 'A83', 'AGENCE T')");
+            FrmFiche fiche = Ouvrir<FrmFiche>(2026, "mnConsultation", "saisieEnBoitesTextesToolStripMenuItem");
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Taper(grille, l, "Matricule", "0830");
+            Taper(grille, l, "Nom", "FASSI");
+            Taper(grille, l, "Prenom", "AMINE");
+            Taper(grille, l, "SalaireBase", "4500");
+            Choisir(grille, l, "Ville", "AGADIR-T");
+            Remplir(fiche, "txtDateNaissance", c => ((DateTimePicker)c).Value = new DateTime(1985, 4, 10));
+            Remplir(fiche, "txtDateEmbauche", c => ((DateTimePicker)c).Value = new DateTime(2026, 3, 2));
+            Remplir(fiche, "txtCIN", c => c.Text = "AB830");
+            Remplir(fiche, "cmbPeriodePaie", c => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)c).Value = (short)1);
+            Remplir(fiche, "cbAnapec", c => ((CheckBox)c).Checked = true);
+            Remplir(fiche, "cmbAgence", c => ((UltraCombo)c).Value = "A83");
+            Assert.AreEqual("BANQUE T", Ihm.Controle(fiche, "txtBanque").Text);
+            Assert.IsFalse(((CheckBox)Ihm.Controle(fiche, "cbIgr")).Enabled);
+            Valider(fiche);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            DataRow r = Lire("SELECT * FROM Personnel WHERE Matricule = '   830'");
+            Assert.AreEqual("FASSI", r["Nom"]);
+            Assert.AreEqual("AB830", r["Cin"]);
+            Assert.AreEqual(new DateTime(1985, 4, 10), Convert.ToDateTime(r["DateNaissance"]).Date);
+            Assert.AreEqual(new DateTime(2026, 3, 2), Convert.ToDateTime(r["DateBaseAnciennete"]).Date);
+            Assert.AreEqual(true, r["Anapec"]);
+            Assert.AreEqual(false, r["SoumisIgr"]);
+            Assert.AreEqual(false, r["SoumisCnss"]);
+            Assert.AreEqual("A83", r["Agence"]);
+            Assert.AreEqual("B83", r["Banque"]);
+        }
+
+        [Test]
+        public void SaisieDetaillee_Controles_SalaireAgeAncienneteEtSalarieDejaPaye()
+        {
+            Serveur.Executer(Gc, "INSERT INTO Paie (Matricule, IdPeriodePaie, Rubrique) VALUES ('   812', 2026011, 100)");
+            FrmFiche fiche = Ouvrir<FrmFiche>(2026, "mnConsultation", "saisieEnBoitesTextesToolStripMenuItem");
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Taper(grille, l, "Matricule", "0831");
+            Taper(grille, l, "Nom", "GHALI");
+            Taper(grille, l, "Prenom", "RIM");
+            Taper(grille, l, "SalaireBase", "0");
+            Assert.AreEqual("Salaire ne doit pas être vide", Ihm.Messages.Single());
+            Assert.AreEqual("SalaireBase", grille.ActiveCell.Column.Key);
+            Taper(grille, l, "SalaireBase", "3000");
+            Ihm.FermerMessages();
+            Remplir(fiche, "txtDateNaissance", c => ((DateTimePicker)c).Value = new DateTime(2015, 1, 1));
+            Remplir(fiche, "txtDateEmbauche", c => ((DateTimePicker)c).Value = new DateTime(2026, 1, 1));
+            Assert.AreEqual("Age d'Embauche doit dépasser 13 ans", Ihm.Messages.Single());
+            Ihm.FermerMessages();
+            Remplir(fiche, "txtDateAnciennete", c => ((DateTimePicker)c).Value = new DateTime(2025, 12, 1));
+            Assert.AreEqual("Date d'Entrée doit être Supérieur ou égal à Date d'Embauche !", Ihm.Messages.Single());
+
+            Ihm.FermerMessages();
+            UltraGridRow paye = Ligne(grille, "Matricule", "   812");
+            grille.ActiveCell = paye.Cells["Nom"];
+            Ihm.Attendre();
+            Assert.IsFalse(Ihm.Controle(fiche, "cmbPeriodePaie").Enabled, "période de paie d'un salarié déjà payé");
+            grille.Selected.Rows.Clear();
+            grille.Selected.Rows.Add(paye);
+            grille.DeleteSelectedRows(false);
+            Ihm.Attendre();
+            Assert.AreEqual("Suppression non autorisée !", Ihm.Messages.Single());
+            Assert.IsNotNull(Ligne(grille, "Matricule", "   812"));
+        }
+
+        /// <summary>Une image BMP de 3 × 2 points écrite pour le test.</summary>
+        private static string Image()
+        {
+            string chemin = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "photo830.bmp");
+            using (var b = new System.Drawing.Bitmap(3, 2)) b.Save(chemin, System.Drawing.Imaging.ImageFormat.Bmp);
+            return chemin;
+        }
+
+        private static System.Drawing.Size TaillePhoto(string matricule)
+        {
+            using (var flux = new System.IO.MemoryStream((byte[])Lire("SELECT Photo FROM Personnel WHERE Matricule = @M", "@M", matricule)["Photo"]))
+            using (var image = System.Drawing.Image.FromStream(flux))
+                return image.Size;
+        }
+
+        [Test]
+        public void Photo_ChoisieParDoubleClic_EnregistreeDansSaisieEtConsultationDetaillees()
+        {
+            FrmFiche fiche = Ouvrir<FrmFiche>(2026, "mnConsultation", "saisieEnBoitesTextesToolStripMenuItem");
+            GridBase grille = Grille(fiche);
+            grille.ActiveRow = Ligne(grille, "Matricule", "   811");
+            Ihm.Attendre();
+            Ihm.ChoisirFichier(Image());
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ihm.Controle(fiche, "pbPhoto"), new object[] { EventArgs.Empty });
+            Ihm.Attendre();
+            Valider(fiche);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual(new System.Drawing.Size(3, 2), TaillePhoto("   811"));
+            Fermer();
+
+            FrmPersonne consultation = Ouvrir<FrmPersonne>(2026, "mnConsultation", "consultationToolStripMenuItem6");
+            DataGridView vue = Grille(consultation);
+            DataGridViewColumn photo = vue.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Photo");
+            Ihm.ChoisirFichier(Image());
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(vue, new object[] { new DataGridViewCellEventArgs(photo.Index, Ligne(Grille(consultation), "Matricule", "   812").Index) });
+            Ihm.Attendre();
+            Valider(consultation);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual(new System.Drawing.Size(3, 2), TaillePhoto("   812"));
         }
 
         // ---- Présences : Saisie ----

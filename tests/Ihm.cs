@@ -30,14 +30,45 @@ namespace GpTests
         {
             reponse = reponseDonnee;
             Messages.Clear();
+            Surveiller();
+        }
+
+        private static string fichier;
+
+        /// <summary>Répond à la prochaine boîte de choix de fichier par ce chemin, bouton Ouvrir.</summary>
+        public static void ChoisirFichier(string chemin)
+        {
+            fichier = chemin;
+            Surveiller();
+        }
+
+        private static object Champ(object objet, string nom)
+        {
+            for (Type t = objet.GetType(); ; t = t.BaseType)
+            {
+                var champ = t.GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (champ != null) return champ.GetValue(objet);
+            }
+        }
+
+        private static void Surveiller()
+        {
             if (minuterie != null) return;
             minuterie = new Timer { Interval = 100 };
             minuterie.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
                 {
+                    if (f.GetType().Name == "DialogForm" && fichier != null && f.Visible)
+                    {
+                        object dialogue = Champ(f, "owner");
+                        ((ComboBox)Champ(dialogue, "fileNameComboBox")).Text = fichier;
+                        fichier = null;
+                        ((Button)Champ(dialogue, "openSaveButton")).PerformClick();
+                        return;
+                    }
                     if (f.GetType().Name != "MessageBoxForm") continue;
-                    object texte = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                    object texte = Champ(f, "msgbox_text");
                     Messages.Add(Convert.ToString(texte));
                     f.DialogResult = reponse;
                     return;

@@ -408,7 +408,7 @@ namespace CymeRo
                         // matricule: padded, trimmed, stripped of leading zeros, and right-aligned
                         // to the column's MaxLength. A code that becomes empty is refused.
                         ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Value.ToString().PadLeft(6);
-                        ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadLeft(dsCarriere.ECarriere.CategorieColumn.MaxLength);
+                        ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Value.ToString().Trim().TrimStart('0').PadLeft(dsCarriere.ECarriere.CategorieColumn.MaxLength);
                         if (ultraGrid1.ActiveCell.Value.ToString().Trim() == "")
                         {
                             MessageBox.Show("Matricule ne doit pas être null", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -421,7 +421,7 @@ namespace CymeRo
                     if (ultraGrid1.ActiveCell.Column.Key == "Qualification")
                     {
                         ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Value.ToString().PadLeft(6);
-                        ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadLeft(dsCarriere.ECarriere.QualificationColumn.MaxLength);
+                        ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Value.ToString().Trim().TrimStart('0').PadLeft(dsCarriere.ECarriere.QualificationColumn.MaxLength);
                         if (ultraGrid1.ActiveCell.Value.ToString().Trim() == "")
                         {
                             MessageBox.Show("Matricule ne doit pas être null", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -434,7 +434,7 @@ namespace CymeRo
                     if (ultraGrid1.ActiveCell.Column.Key == "Fonction")
                     {
                         ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Value.ToString().PadLeft(6);
-                        ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadLeft(dsCarriere.ECarriere.FonctionColumn.MaxLength);
+                        ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Value.ToString().Trim().TrimStart('0').PadLeft(dsCarriere.ECarriere.FonctionColumn.MaxLength);
                         if (ultraGrid1.ActiveCell.Value.ToString().Trim() == "")
                         {
                             MessageBox.Show("Matricule ne doit pas être null", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
