@@ -367,7 +367,7 @@ namespace GpTests
         }
 
         [Test]
-        public void SaisieDetaillee_Controles_SalaireAgeAncienneteEtSalarieDejaPaye()
+        public void SaisieDetaillee_Controles_SalaireAgeAnciennetePeriodeEtSalarieDejaPaye()
         {
             Serveur.Executer(Gc, "INSERT INTO Paie (Matricule, IdPeriodePaie, Rubrique) VALUES ('   812', 2026011, 100)");
             FrmFiche fiche = Ouvrir<FrmFiche>(2026, "mnConsultation", "saisieEnBoitesTextesToolStripMenuItem");
@@ -387,6 +387,12 @@ namespace GpTests
             Ihm.FermerMessages();
             Remplir(fiche, "txtDateAnciennete", c => ((DateTimePicker)c).Value = new DateTime(2025, 12, 1));
             Assert.AreEqual("Date d'Entrée doit être Supérieur ou égal à Date d'Embauche !", Ihm.Messages.Single());
+            Remplir(fiche, "txtDateAnciennete", c => ((DateTimePicker)c).Value = new DateTime(2026, 1, 1));
+            Remplir(fiche, "cmbPeriodePaie", c => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)c).Value = null);
+            Ihm.FermerMessages();
+            Valider(fiche);
+            Assert.AreEqual("Période ne doit pas être vide", Ihm.Messages.Single());
+            Assert.AreEqual(0, Convert.ToInt32(Serveur.Scalaire(Gc, "SELECT COUNT(*) FROM Personnel WHERE Matricule = '   831'")));
 
             Ihm.FermerMessages();
             UltraGridRow paye = Ligne(grille, "Matricule", "   812");
