@@ -84,8 +84,9 @@ namespace DllBase
 
         /// <summary>
         /// Le Binding de Mono ne convertit pas comme celui de .NET : Boolean/DBNull en CheckState (Checked, Unchecked,
-        /// Indeterminate), DBNull en Image (pas d'image), un texte vide en DBNull pour une colonne non texte, et une valeur DBNull qu'une propriété valeur (DateTime...)
-        /// ne peut prendre laisse chez .NET le contrôle tel quel ; sous Mono elle lève une exception. Même conduite ici.
+        /// Indeterminate), DBNull en Image (pas d'image), un texte vide en DBNull pour une colonne non texte ; et une valeur
+        /// DBNull qu'une propriété valeur (DateTime...) ne peut prendre laisse chez .NET le contrôle tel quel, quand Mono
+        /// lève une exception. Même conduite ici.
         /// </summary>
         private static void Conversions(Control parent)
         {
@@ -93,17 +94,16 @@ namespace DllBase
             {
                 foreach (Binding b in c.DataBindings)
                 {
-                    Binding liaison = b;
-                    liaison.Format += (s, ev) =>
+                    b.Format += (s, ev) =>
                     {
                         if (ev.DesiredType == typeof(CheckState) && !(ev.Value is CheckState))
                             ev.Value = ev.Value is bool coche ? (coche ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
                         else if (ev.Value is DBNull && ev.DesiredType == typeof(System.Drawing.Image))
                             ev.Value = SansImage;
                         else if (ev.Value is DBNull && ev.DesiredType.IsValueType)
-                            ev.Value = System.ComponentModel.TypeDescriptor.GetProperties(liaison.Control)[liaison.PropertyName].GetValue(liaison.Control);
+                            ev.Value = System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
                     };
-                    liaison.Parse += (s, ev) =>
+                    b.Parse += (s, ev) =>
                     {
                         if (ev.Value is CheckState etat) ev.Value = etat == CheckState.Indeterminate ? (object)DBNull.Value : etat == CheckState.Checked;
                         else if (ev.Value == SansImage || ev.Value is string texte && texte.Length == 0 && ev.DesiredType != typeof(string)) ev.Value = DBNull.Value;
