@@ -65,17 +65,18 @@ namespace DllBase
         /// </summary>
         public new bool Validate()
         {
-            Reporter(this);
+            foreach (Binding b in Liaisons(this))
+                if (b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
             return base.Validate();
         }
 
-        private static void Reporter(Control parent)
+        /// <summary>Les liaisons des contrôles de parent et de ses enfants.</summary>
+        private static System.Collections.Generic.IEnumerable<Binding> Liaisons(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
-                foreach (Binding b in c.DataBindings)
-                    if (b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
-                Reporter(c);
+                foreach (Binding b in c.DataBindings) yield return b;
+                foreach (Binding b in Liaisons(c)) yield return b;
             }
         }
 
@@ -90,26 +91,22 @@ namespace DllBase
         /// </summary>
         private static void Conversions(Control parent)
         {
-            foreach (Control c in parent.Controls)
+            foreach (Binding b in Liaisons(parent))
             {
-                foreach (Binding b in c.DataBindings)
+                b.Format += (s, ev) =>
                 {
-                    b.Format += (s, ev) =>
-                    {
-                        if (ev.DesiredType == typeof(CheckState) && !(ev.Value is CheckState))
-                            ev.Value = ev.Value is bool coche ? (coche ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
-                        else if (ev.Value is DBNull && ev.DesiredType == typeof(System.Drawing.Image))
-                            ev.Value = SansImage;
-                        else if (ev.Value is DBNull && ev.DesiredType.IsValueType)
-                            ev.Value = System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
-                    };
-                    b.Parse += (s, ev) =>
-                    {
-                        if (ev.Value is CheckState etat) ev.Value = etat == CheckState.Indeterminate ? (object)DBNull.Value : etat == CheckState.Checked;
-                        else if (ev.Value == SansImage || ev.Value is string texte && texte.Length == 0 && ev.DesiredType != typeof(string)) ev.Value = DBNull.Value;
-                    };
-                }
-                Conversions(c);
+                    if (ev.DesiredType == typeof(CheckState) && !(ev.Value is CheckState))
+                        ev.Value = ev.Value is bool coche ? (coche ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
+                    else if (ev.Value is DBNull && ev.DesiredType == typeof(System.Drawing.Image))
+                        ev.Value = SansImage;
+                    else if (ev.Value is DBNull && ev.DesiredType.IsValueType)
+                        ev.Value = System.ComponentModel.TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control);
+                };
+                b.Parse += (s, ev) =>
+                {
+                    if (ev.Value is CheckState etat) ev.Value = etat == CheckState.Indeterminate ? (object)DBNull.Value : etat == CheckState.Checked;
+                    else if (ev.Value == SansImage || ev.Value is string texte && texte.Length == 0 && ev.DesiredType != typeof(string)) ev.Value = DBNull.Value;
+                };
             }
         }
     }
