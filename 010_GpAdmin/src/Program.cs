@@ -11,6 +11,11 @@ namespace GpAdmin
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Comme .NET : une erreur non traitée d'une fenêtre montre la boîte d'erreur ; Abandonner arrête le programme.
+            Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e)
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit();
+            };
             Application.Run(new FrmMenuAdmin());
         }
     }

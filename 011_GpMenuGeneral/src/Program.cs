@@ -10,6 +10,11 @@ namespace GpMenuGeneral
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Comme .NET : une erreur non traitée d'une fenêtre montre la boîte d'erreur ; Abandonner arrête le programme.
+            Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e)
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit();
+            };
             Application.Run(new FrmLogin());
         }
     }
