@@ -58,6 +58,7 @@ namespace GpTests
             Serveur.Executer(Gc, "INSERT INTO BenefPlanEpargne (Matricule, NumPlan, Duree, DateOuverture, MontantAbondement, MontantAnnuelRevenu) VALUES ('   942', 'PE942', 5, '2036-03-01', 1200, 300)");
             Serveur.Executer(Gc, "INSERT INTO Versements (Exercice, Periode, principal) VALUES (2038, 1, 400), (2038, 2, 400)");
             Serveur.Executer(Gc, "INSERT INTO TitreLivPaie (Colonne, Ligne, TitreCourt, TitreLong) VALUES (2, 1, 'BASE', 'SALAIRE DE BASE'), (2, 2, 'PRIME', 'PRIMES')");
+            Serveur.Executer(Gc, "INSERT INTO RubriqueLivPaie (Rubrique, Colonne, Ligne) VALUES (100, 2, 1), (200, 2, 2)");
             // Comptabilité : plan et écritures (2037 hors exercice).
             Serveur.Executer("master", "CREATE DATABASE " + Cg);
             Serveur.Executer(Cg, File.ReadAllText(Path.Combine(Serveur.Depot, "stubs", "SqlServer", "Cg", "CgSociete.sql")));
@@ -236,7 +237,7 @@ namespace GpTests
         }
 
         [Test]
-        public void JournalRubriques_RubriquesPuisTitres()
+        public void JournalRubriques_RubriquesColonnesPuisTitres()
         {
             var fiche = Ouvrir<Editions.LivPaieRubrique>("editionsToolStripMenuItem", "journalDePaieToolStripMenuItem", "affectationRubriqueToolStripMenuItem");
             Ctl<RadioButton>(fiche, "rbRubrique").PerformClick();
@@ -244,6 +245,9 @@ namespace GpTests
             Assert.IsInstanceOf<Editions.RptLivPaieRubrique>(edition);
             var l = Table(edition, "LivPaieRubrique").Single(x => x["Colonne"] == "9" && x["Ligne"] == "4");
             Assert.AreEqual(new[] { "100", Convert.ToString(Serveur.Scalaire("GpCommune", "SELECT Libelle FROM RubriqueBase WHERE Rubrique = 100")) }, new[] { l["Rubrique"], l["Libelle"] });
+            Ctl<RadioButton>(fiche, "rbColonne").PerformClick();
+            Assert.IsInstanceOf<Editions.RptLivPaieColonne>(Edition(fiche));
+            CollectionAssert.AreEqual(new[] { "100|2|1", "200|2|2" }, Table(Edition(fiche), "LivPaieColonne").Select(x => x["Rubrique"] + "|" + x["Colonne"] + "|" + x["Ligne"]));
             Ctl<RadioButton>(fiche, "rbTitre").PerformClick();
             CollectionAssert.AreEqual(new[] { "2|1|BASE", "2|2|PRIME" }, Table(Edition(fiche), "LivPaieTitre").Select(x => x["Colonne"] + "|" + x["Ligne"] + "|" + x["TitreCourt"]));
         }

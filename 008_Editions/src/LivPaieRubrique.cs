@@ -37,7 +37,10 @@ namespace Editions
 
         private void rbColonne_Click(object sender, EventArgs e)
         {
-
+            livPaieColonneTableAdapter.Fill(this.DsLivePaieRubrique.LivPaieColonne);
+            RptLivPaieColonne rptLivPaieColonne = new RptLivPaieColonne();
+            rptLivPaieColonne.SetDataSource(this.DsLivePaieRubrique.Tables["LivPaieColonne"]);
+            crystalReportViewer1.ReportSource = rptLivPaieColonne;
         }
 
         private void rbTitre_Click(object sender, EventArgs e)
