@@ -255,6 +255,23 @@ namespace GpTests
         }
 
         [Test]
+        public void CarriereSalaire_SalarieSansClassement_DateDeLEnteteEtRevuALaReouverture()
+        {
+            Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, SalaireBase, TypeSalaireBase, PeriodePaie) VALUES ('   813', 'DRISSI', 'ALI', 3000, 1, 1)");
+            FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Choisir(grille, l, "Matricule", "   813");
+            Taper(grille, l, "SalaireBase", "4000");
+            Valider(fiche);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual(DateTime.Today, Convert.ToDateTime(Lire("SELECT DateEvenement FROM ECarriere WHERE Matricule = '   813'")["DateEvenement"]).Date);
+            Fermer();
+            fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
+            Assert.AreEqual(4000m, Convert.ToDecimal(Ligne(Grille(fiche), "Matricule", "   813").Cells["SalaireBase"].Value));
+        }
+
+        [Test]
         public void CarriereCategorie_CategorieChoisieDansLaListe_EnregistreeParSonCode()
         {
             FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereCategorie");

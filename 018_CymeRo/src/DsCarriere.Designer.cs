@@ -816,11 +816,11 @@ namespace CymeRo {
             
             public string Categorie {
                 get {
-                    try {
-                        return ((string)(this[this.tablePersonnel.CategorieColumn]));
+                    if (this.IsNull(this.tablePersonnel.CategorieColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Categorie\' in table \'Personnel\' is DBNull.", e);
+                    else {
+                        return ((string)(this[this.tablePersonnel.CategorieColumn]));
                     }
                 }
                 set {
@@ -830,11 +830,11 @@ namespace CymeRo {
             
             public string Qualification {
                 get {
-                    try {
-                        return ((string)(this[this.tablePersonnel.QualificationColumn]));
+                    if (this.IsNull(this.tablePersonnel.QualificationColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Qualification\' in table \'Personnel\' is DBNull.", e);
+                    else {
+                        return ((string)(this[this.tablePersonnel.QualificationColumn]));
                     }
                 }
                 set {
@@ -844,11 +844,11 @@ namespace CymeRo {
             
             public string Fonction {
                 get {
-                    try {
-                        return ((string)(this[this.tablePersonnel.FonctionColumn]));
+                    if (this.IsNull(this.tablePersonnel.FonctionColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Fonction\' in table \'Personnel\' is DBNull.", e);
+                    else {
+                        return ((string)(this[this.tablePersonnel.FonctionColumn]));
                     }
                 }
                 set {
@@ -858,11 +858,11 @@ namespace CymeRo {
             
             public decimal SalaireBase {
                 get {
-                    try {
-                        return ((decimal)(this[this.tablePersonnel.SalaireBaseColumn]));
+                    if (this.IsNull(this.tablePersonnel.SalaireBaseColumn)) {
+                        return 0;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SalaireBase\' in table \'Personnel\' is DBNull.", e);
+                    else {
+                        return ((decimal)(this[this.tablePersonnel.SalaireBaseColumn]));
                     }
                 }
                 set {
@@ -872,11 +872,11 @@ namespace CymeRo {
             
             public short TypeSalaireBase {
                 get {
-                    try {
-                        return ((short)(this[this.tablePersonnel.TypeSalaireBaseColumn]));
+                    if (this.IsNull(this.tablePersonnel.TypeSalaireBaseColumn)) {
+                        return 0;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TypeSalaireBase\' in table \'Personnel\' is DBNull.", e);
+                    else {
+                        return ((short)(this[this.tablePersonnel.TypeSalaireBaseColumn]));
                     }
                 }
                 set {
