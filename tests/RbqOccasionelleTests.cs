@@ -128,6 +128,16 @@ namespace GpTests
             Ihm.Attendre();
         }
 
+        /// <summary>Nouvelle ligne de la grille : matricule puis date tapés.</summary>
+        private static UltraGridRow Nouvelle(GridBase grille, string matricule, string date)
+        {
+            grille.PerformAction(UltraGridAction.AddNewRow);
+            UltraGridRow ligne = grille.ActiveRow;
+            Taper(grille, ligne, "Matricule", matricule);
+            Taper(grille, ligne, "DateOc", date);
+            return ligne;
+        }
+
         private static UltraGridRow Ligne(GridBase grille, string matricule)
         {
             return grille.Rows.First(r => Convert.ToString(r.Cells["Matricule"].Value) == matricule);
@@ -151,11 +161,7 @@ namespace GpTests
             Assert.AreEqual("PRIME DE TEST", Ihm.Controle(fiche, "txtLibelle").Text);
             Assert.AreEqual("Dirhams", Ihm.Controle(fiche, "txtUniteSaisie").Text);
             GridBase grille = C<GridBase>(fiche, "GridSaisie");
-            grille.PerformAction(UltraGridAction.AddNewRow);
-            UltraGridRow ligne = grille.ActiveRow;
-            Taper(grille, ligne, "Matricule", "  Q912");
-            Taper(grille, ligne, "DateOc", Date(ex, 3, 15));
-            Taper(grille, ligne, "NbrUnite", "500,50");
+            Taper(grille, Nouvelle(grille, "  Q912", Date(ex, 3, 15)), "NbrUnite", "500,50");
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
             CollectionAssert.AreEqual(new[] { "  Q912|15/03/2061|500.5|1|CH912|206103" }, Saisies(11901, Id(ex, 3)));
@@ -166,18 +172,20 @@ namespace GpTests
             const short ex = 2062;
             Exercice(ex);
             Salarie("  Q921", "CHAOUI", "CH921", ex);
-            Salarie("  Q922", "DRISSI", "CH922", ex);
-            Rubrique(10020, "JOURS NORMAUX", 3);
-            Saisie("  Q921", 10020, Id(ex, 5), new DateTime(ex, 5, 10), 3);
+            // Sans lieu de paiement, comme Saisie Standard le permet.
+            Salarie("  Q922", "DRISSI", null, ex);
+            Rubrique(10022, "JOURS A 125 %", 3);
+            Saisie("  Q921", 10022, Id(ex, 5), new DateTime(ex, 5, 10), 3);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");
             Choisir(fiche, "CmbPeriode", Id(ex, 5));
-            Choisir(fiche, "CmbRubrique", 10020);
+            Choisir(fiche, "CmbRubrique", 10022);
             Assert.AreEqual("Jours", Ihm.Controle(fiche, "txtUniteSaisie").Text);
             Ihm.Saisir(fiche, "TxtInitialiser", "7,5");
             Ihm.Cliquer(fiche, "btnInitialiser");
-            // The multiplier inserted is the form's field Multiplicateur, which nothing sets (0).
-            CollectionAssert.AreEqual(new[] { "  Q921|31/05/2062|7.5|0|CH921|206205", "  Q922|31/05/2062|7.5|0|CH922|206205" },
-                Saisies(10020, Id(ex, 5)).Where(l => l.StartsWith("  Q92")));
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            // The multiplier is the one a row typed in the grid gets for this rubrique.
+            CollectionAssert.AreEqual(new[] { "  Q921|31/05/2062|7.5|1.25|CH921|206205", "  Q922|31/05/2062|7.5|1.25||206205" },
+                Saisies(10022, Id(ex, 5)).Where(l => l.StartsWith("  Q92")));
             Assert.AreEqual("", Ihm.Controle(fiche, "TxtInitialiser").Text);
             CollectionAssert.IsSubsetOf(new[] { "  Q921", "  Q922" }, C<GridBase>(fiche, "GridSaisie").Rows.Select(r => Convert.ToString(r.Cells["Matricule"].Value)).ToList());
         }
@@ -306,18 +314,21 @@ namespace GpTests
             Salarie("  Q971", "NOM971", "CH971", ex);
             Rubrique(10010, "HEURES NORMALES", 2);
             Rubrique(10020, "JOURS NORMAUX", 3);
-            Saisie("  Q971", 10010, Id(ex, 3), new DateTime(ex, 3, 31), 150);
-            Saisie("  Q971", 10020, Id(ex, 3), new DateTime(ex, 3, 10), 10);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");
             GridBase grille = C<GridBase>(fiche, "GridSaisie");
             Choisir(fiche, "CmbRubrique", 10010);
             Choisir(fiche, "CmbPeriode", Id(ex, 3));
-            Taper(grille, grille.Rows[0], "NbrUnite", "192");
-            Taper(grille, grille.Rows[0], "NbrUnite", "191");
+            UltraGridRow ligne = Nouvelle(grille, "  Q971", Date(ex, 3, 31));
+            Taper(grille, ligne, "NbrUnite", "192");
+            Taper(grille, ligne, "NbrUnite", "191");
             Choisir(fiche, "CmbRubrique", 10020);
-            Taper(grille, grille.Rows[0], "NbrUnite", "27");
-            Taper(grille, grille.Rows[0], "NbrUnite", "26");
+            ligne = Nouvelle(grille, "  Q971", Date(ex, 3, 10));
+            Taper(grille, ligne, "NbrUnite", "27");
+            Taper(grille, ligne, "NbrUnite", "26");
+            Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.AreEqual(new[] { "Nbr heures ne doit pas dépassé 191", "Nbr jours ne doit pas dépassé 26" }, Ihm.Messages);
+            CollectionAssert.AreEqual(new[] { "  Q971|31/03/2068|191|1|CH971|206803" }, Saisies(10010, Id(ex, 3)));
+            CollectionAssert.AreEqual(new[] { "  Q971|10/03/2068|26|1|CH971|206803" }, Saisies(10020, Id(ex, 3)));
             Ihm.Fermer(fiche);
             // The ceilings are those of ConstanteBase's first row (26 days and 191 hours as shipped).
             Serveur.Executer("Gp0001", "UPDATE ConstanteBase SET HeureMois = 180 WHERE DateApplication = @d", "@d", new DateTime(2000, 1, 1));
@@ -327,7 +338,7 @@ namespace GpTests
                 grille = C<GridBase>(fiche, "GridSaisie");
                 Choisir(fiche, "CmbRubrique", 10010);
                 Choisir(fiche, "CmbPeriode", Id(ex, 3));
-                Taper(grille, grille.Rows[0], "NbrUnite", "185");
+                Taper(grille, Nouvelle(grille, "  Q971", Date(ex, 3, 30)), "NbrUnite", "185");
                 CollectionAssert.AreEqual(new[] { "Nbr heures ne doit pas dépassé 191" }, Ihm.Messages);
             }
             finally

@@ -488,11 +488,11 @@ namespace RbqOccasionelle {
             
             public string LieuPaiement {
                 get {
-                    try {
-                        return ((string)(this[this.tablePersonnel.LieuPaiementColumn]));
+                    if (this.IsNull(this.tablePersonnel.LieuPaiementColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LieuPaiement\' in table \'Personnel\' is DBNull.", e);
+                    else {
+                        return ((string)(this[this.tablePersonnel.LieuPaiementColumn]));
                     }
                 }
                 set {

@@ -413,6 +413,8 @@ namespace RbqOccasionelle
                     GridSaisie.DisplayLayout.Bands[0].Columns["Multiplicateur"].DefaultCellValue = 1.5;
                 if (Convert.ToInt16(CmbRubrique.Value) == 10014 || Convert.ToInt16(CmbRubrique.Value) == 10024)
                     GridSaisie.DisplayLayout.Bands[0].Columns["Multiplicateur"].DefaultCellValue = 2;
+                // Initialiser inserts the same multiplier as a row typed in the grid.
+                Multiplicateur = Convert.ToDecimal(GridSaisie.DisplayLayout.Bands[0].Columns["Multiplicateur"].DefaultCellValue);
                 GridSaisie.Enabled = gbInitialiser.Enabled = !PeriodeCloturee;
                 // In leave mode the rubrique is always 10030, whatever is chosen in CmbRubrique,
                 // and the staff list uses the leave-aware queries that take the period and
