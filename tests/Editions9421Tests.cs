@@ -335,15 +335,12 @@ namespace GpTests
             var fiche = Etat9421<Editions.frmAffRubrique9421>("saisieFormuleAffectationToolStripMenuItem");
             // Tab dans la liste des rubriques : 999 refusé ; " 0300 " ramené à "300", reconnu.
             ComboBox liste = Ctl<UltraCombo>(fiche, "cmbrubrique");
-            var tab = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             liste.Text = "999";
-            tab.Invoke(liste, new object[] { new KeyEventArgs(Keys.Tab) });
-            Ihm.Attendre(200);
+            Ihm.Frapper(liste, Keys.Tab);
             Assert.AreEqual("999 non valide", Ihm.Messages.Single());
             Ihm.FermerMessages();
             liste.Text = " 0300 ";
-            tab.Invoke(liste, new object[] { new KeyEventArgs(Keys.Tab) });
-            Ihm.Attendre(200);
+            Ihm.Frapper(liste, Keys.Tab);
             Assert.AreEqual("300", liste.Text);
             CollectionAssert.IsEmpty(Ihm.Messages);
         }

@@ -151,6 +151,8 @@ namespace GpTests
         public void EditionChangementCategorie_IntervalleMatricules_ChangementsDeCategorieAvecLibelleEtDate()
         {
             Form fiche = Ouvrir<EditionGRH.FrmRptChangementCatégorie>("mnConsultation", "gRHToolStripMenuItem1", "mnRptChangementCategorie");
+            // A l'ouverture, l'intervalle va du premier au dernier matricule.
+            CollectionAssert.AreEqual(new[] { "   610", "   616" }, new[] { "MatriculeDebut", "MatriculeFin" }.Select(n => Ctl<UltraCombo>(fiche, n).Value));
             var lignes = Table(Editer(fiche, "   610", "   611", new DateTime(2033, 4, 15)), "ECarriere");
             CollectionAssert.AreEqual(new[] { "   610", "   611" }, lignes.Select(l => l["Matricule"]));
             Assert.AreEqual(new[] { "CADRES 61", "MAITRISE 62" }, lignes.Select(l => l["LibelleCategorie"]));
@@ -166,6 +168,24 @@ namespace GpTests
             CollectionAssert.AreEqual(new[] { "DR AMRANI", "DR BENJELLOUN" }, lignes.Select(l => l["NomMedecin"]));
             Assert.AreEqual("CHERKAOUI", lignes[1]["Nom"]);
             Assert.IsTrue(lignes.All(l => l["DateEdition"] == ""));
+        }
+
+        [Test]
+        public void EditionFraisMedicaux_MatriculeTapePuisTab_InconnuRefuseConnuCadreEtFocusSuivant()
+        {
+            Form fiche = Ouvrir<EditionGRH.FrmRptFraisMedicaux>("mnConsultation", "gRHToolStripMenuItem1", "mnRptFraisMedicaux");
+            UltraCombo debut = Ctl<UltraCombo>(fiche, "MatriculeDebut");
+            debut.Focus();
+            debut.Value = "999";
+            Ihm.Frapper(debut, Keys.Tab);
+            Assert.AreEqual("   999non valide", Ihm.Messages.Single());
+            Ihm.FermerMessages();
+            debut.Focus();
+            debut.Value = "0612";
+            Ihm.Frapper(debut, Keys.Tab);
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual("   612", debut.Text);
+            Assert.AreSame(Ctl<UltraCombo>(fiche, "MatriculeFin"), fiche.ActiveControl);
         }
 
         [Test]

@@ -144,12 +144,8 @@ namespace GpTests
             Ctl<UltraCombo>(fiche, "CmbPeriodeDb").Value = 2037021;
             Ctl<UltraCombo>(fiche, "CmbMatrcl").Value = "   810";
             Ctl<UltraCombo>(fiche, "MtrclFin").Value = fin;
-            if (fiche is Editions.FrmBult)
-            {
-                // Pas de chantier (tous les sites) ; date affichée.
-                Ctl<UltraCombo>(fiche, "CmbChantier").Value = null;
-                Ctl<CheckBox>(fiche, "checkAffich").Checked = false;
-            }
+            // Date affichée ; le chantier reste vide à l'ouverture (tous les sites).
+            if (fiche is Editions.FrmBult) Ctl<CheckBox>(fiche, "checkAffich").Checked = false;
             Ctl<CheckBox>(fiche, "cbDateEdition").Checked = true;
             Ctl<DateTimePicker>(fiche, "txtDateEdition").Value = new DateTime(2037, 3, 2);
             Ihm.Cliquer(fiche, "btnRecherche1");
@@ -289,6 +285,7 @@ namespace GpTests
         public void EtatChantier_Fevrier_HeuresParChantierPuisGlobal()
         {
             Form fiche = Ouvrir<Editions.FrmEtatHP>("hPToolStripMenuItem", "etatChantierToolStripMenuItem");
+            Assert.AreEqual("01/01/2037", Ihm.Controle(fiche, "txtDebut").Text, "première période activée à l'ouverture");
             Ctl<UltraCombo>(fiche, "CmbPeriodeDb").Value = 2;
             Ctl<UltraCombo>(fiche, "CmbMatrcl").Value = "   810";
             Ctl<UltraCombo>(fiche, "MtrclFin").Value = "   811";
@@ -371,13 +368,12 @@ namespace GpTests
             Ctl<UltraCombo>(fiche, "CmbPeriodeDb").Value = 2037011;
             Ctl<UltraCombo>(fiche, "CmbMatrcl").Value = "   810";
             Ctl<UltraCombo>(fiche, "MtrclFin").Value = "   810";
-            Ctl<UltraCombo>(fiche, "CmbChantier").Value = null;
             Ihm.Cliquer(fiche, "btnRecherche1");
             Assert.AreEqual(5000m, Nombre(Table(Edition(fiche), "Paie")[0]["CumulMontant"]));
             // Matricule fin vidé puis Tab : l'intervalle court jusqu'au dernier matricule, cumuls compris.
             UltraCombo fin = Ctl<UltraCombo>(fiche, "MtrclFin");
             fin.Text = "";
-            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(fin, new object[] { new KeyEventArgs(Keys.Tab) });
+            Ihm.Frapper(fin, Keys.Tab);
             Ctl<UltraCombo>(fiche, "CmbPeriodeDb").Value = 2037021;
             Ihm.Cliquer(fiche, "btnRecherche1");
             var paie = Table(Edition(fiche), "Paie");

@@ -89,6 +89,16 @@ namespace GpTests
             Controle(fiche, nom).Text = texte;
         }
 
+        /// <summary>Touche frappée dans le contrôle, triée comme la boucle de messages le fait (touche de dialogue ou
+        /// touche du contrôle) : sous Xvfb sans gestionnaire de fenêtres, aucune fiche n'a le focus clavier.</summary>
+        public static void Frapper(Control controle, Keys touche)
+        {
+            Message m = Message.Create(controle.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)touche, IntPtr.Zero);
+            if (!controle.PreProcessMessage(ref m))
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { m });
+            Attendre(200);
+        }
+
         public static void Cliquer(Control fiche, string nom)
         {
             ((IButtonControl)Controle(fiche, nom)).PerformClick();

@@ -47,7 +47,8 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Actions of the drop-down grid combo (PerformAction).</summary>
     public enum UltraComboAction
     {
-        Dropdown, CloseDropdown, ToggleDropdown, FirstRow, LastRow, NextRow, PrevRow, NextItem, PrevItem, FirstItem, LastItem,
+        // The code also passes (UltraComboAction)6 for the first row and 7 for the last.
+        Dropdown, CloseDropdown, ToggleDropdown, NextRow, PrevRow, NextItem, FirstRow, LastRow, PrevItem, FirstItem, LastItem,
         FirstRowInList, LastRowInList, FirstRowInBand, LastRowInBand, FirstRowInFirstBand, LastRowInLastBand,
         PageDown, PageUp, RowActivate, CommitRowFilters, UndoChange
     }

@@ -129,9 +129,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>A list that fills while no row is chosen leaves the combo empty, as Infragistics does
-        /// (a ComboBox would choose the first row and raise RowSelected); a chosen row's value is kept through a refill
-        /// of the list (the row holding it is chosen again once loaded).</summary>
-        void ListChanging(object sender, ListChangedEventArgs e) { followList = SelectedIndex < 0; changingList = true; }
+        /// (a ComboBox would choose the first row, or keep its text, and raise RowSelected); a chosen row's value is kept
+        /// through a refill of the list (the row holding it is chosen again once loaded).</summary>
+        void ListChanging(object sender, ListChangedEventArgs e) { followList = SelectedIndex < 0; typed = Text; changingList = true; }
         void ListChanged(object sender, ListChangedEventArgs e)
         {
             changingList = false;
@@ -141,12 +141,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (followList)
             {
                 followList = false;
-                if (SelectedIndex >= 0) { binding = true; try { SelectedIndex = -1; } finally { binding = false; } }
+                binding = true;
+                try { if (SelectedIndex >= 0) SelectedIndex = -1; if (Text != typed) Text = typed; }
+                finally { binding = false; }
             }
             int i = held == null ? -1 : IndexOfValue(held);
             if (i >= 0) { if (SelectedIndex != i) { binding = true; try { SelectedIndex = i; } finally { binding = false; } } }
         }
         object held;
+        string typed;
         bool changingList;
 
         bool Has(string member) => !string.IsNullOrEmpty(member) && Props?.Find(member, true) != null;
@@ -237,6 +240,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (!binding && SelectedIndex < 0) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Tab reaches KeyDown, where the forms check what was typed; focus then moves on unless a handler stopped it.</summary>
+        protected override bool IsInputKey(Keys keyData) => (keyData & ~Keys.Shift) == Keys.Tab || base.IsInputKey(keyData);
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Tab && !e.Handled) { e.Handled = true; Parent?.SelectNextControl(this, !e.Shift, true, true, true); }
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
             base.OnDropDown(e);
@@ -275,6 +287,8 @@ namespace Infragistics.Win.UltraWinGrid
                     if (SelectedIndex + 1 >= n) return false; SelectedIndex++; return true;
                 case UltraComboAction.PrevRow: case UltraComboAction.PrevItem: case UltraComboAction.PageUp:
                     if (SelectedIndex <= 0) return false; SelectedIndex--; return true;
+                case UltraComboAction.RowActivate: // the chosen row, or the first when none is
+                    if (n == 0) return false; if (SelectedIndex < 0) SelectedIndex = 0; return true;
                 default: return true;
             }
         }
