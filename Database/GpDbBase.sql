@@ -644,3 +644,9 @@ CREATE TABLE BenefPlanEpargne (
     MontantAnnuelRevenu decimal(18,2) NULL,
     PRIMARY KEY (Matricule, NumPlan)
 )
+
+-- Données du modèle : chantiers (lieux de travail et de paiement) et types de frais professionnels (taux en %,
+-- plafond mensuel).
+INSERT INTO Chantier (Chantier, Libelle) VALUES ('CH01', 'CHANTIER 1'), ('CH02', 'CHANTIER 2')
+INSERT INTO TypeFraisProf (TypeFraisProf, Libelle, TauxFraisProf, PlafFraisProf) VALUES
+('FP25', 'FRAIS PROFESSIONNELS 25 %', 25, 2916.67), ('FP35', 'FRAIS PROFESSIONNELS 35 %', 35, 2916.67)

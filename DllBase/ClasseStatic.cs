@@ -116,10 +116,7 @@ namespace DllBase
             }
         }
 
-        /// <summary>
-        /// Coche les menus d'après les droits enregistrés de NomUtilisateur. Un utilisateur sans droits
-        /// enregistrés n'a pas encore été restreint : tout est coché.
-        /// </summary>
+        /// <summary>Coche les menus d'après les droits enregistrés de NomUtilisateur : un menu sans droit enregistré n'est pas coché.</summary>
         public static MenuStrip RecupMenuCheck(MenuStrip m)
         {
             System.Collections.Generic.Dictionary<string, bool> droits = new System.Collections.Generic.Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
@@ -135,7 +132,7 @@ namespace DllBase
             Parcourir(m.Items, delegate(ToolStripMenuItem item)
             {
                 bool autorise;
-                item.Checked = droits.Count == 0 || (droits.TryGetValue(item.Name, out autorise) && autorise);
+                item.Checked = droits.TryGetValue(item.Name, out autorise) && autorise;
             });
             return m;
         }

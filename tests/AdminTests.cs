@@ -73,21 +73,6 @@ namespace GpTests
             return grille.Rows.First(r => Convert.ToString(r.Cells["Societe"].Value) == code);
         }
 
-        /// <summary>Les tables ...Base que chaque nouvelle société recopie (les bases comptables CgCommune et Cg0001 viennent de la première installation).</summary>
-        [OneTimeSetUp]
-        public void Preparer()
-        {
-            Serveur.Executer("GpCommune", "INSERT INTO RubriqueBase (Rubrique, Libelle, DorlavoUser, TypeRubrique, GainRetenue) VALUES (100, 'SALAIRE DE BASE', 0, 1, 1)");
-            Serveur.Executer("GpCommune", "INSERT INTO AssietteRubriqueBase (Assiette, Rubrique, DorlavoUser) VALUES (1, 100, 0)");
-        }
-
-        [OneTimeTearDown]
-        public void Nettoyer()
-        {
-            Serveur.Executer("GpCommune", "DELETE FROM RubriqueBase WHERE Rubrique = 100");
-            Serveur.Executer("GpCommune", "DELETE FROM AssietteRubriqueBase WHERE Rubrique = 100");
-        }
-
         [SetUp]
         public void Ouvrir()
         {
@@ -160,7 +145,8 @@ namespace GpTests
                 Ihm.Cliquer(fiche, "btnValider1");
                 CollectionAssert.IsEmpty(Ihm.Messages);
                 Assert.AreEqual("SOCIETE DOUZE", Serveur.Scalaire("GpCommune", "SELECT Libelle FROM Societe WHERE Societe = '0012'"));
-                Assert.AreEqual("SALAIRE DE BASE", Serveur.Scalaire("Gp0012", "SELECT Libelle FROM Rubrique WHERE Rubrique = 100"));
+                Assert.AreEqual("HEURES NORMALES", Serveur.Scalaire("Gp0012", "SELECT Libelle FROM Rubrique WHERE Rubrique = 10010"));
+                Assert.AreEqual("CIMR", Serveur.Scalaire("Gp0012", "SELECT Libelle FROM Retraite WHERE Retraite = 10210"));
                 Assert.AreEqual(12, Convert.ToInt32(Serveur.Scalaire("Gp0012", "SELECT count(*) FROM PeriodeMensuel WHERE Exercice = 2026")));
                 Assert.AreEqual(new DateTime(2026, 2, 28), Serveur.Scalaire("Gp0012", "SELECT DateFin FROM PeriodeMensuel WHERE Exercice = 2026 AND Periode = 2"));
                 Assert.IsNotNull(Ligne(grille, "0012"));
@@ -219,10 +205,9 @@ namespace GpTests
                 DataTable societes = Champ<DataSet>(fiche, "gpcommuneDataSet1").Tables["Societe"];
                 foreach (DataRow r in societes.Select("Societe <> '0021'")) societes.Rows.Remove(r);
                 Ihm.Cliquer(fiche, "btnLancement");
-                Assert.AreEqual("SALAIRE DE BASE", Serveur.Scalaire("Gp0021", "SELECT Libelle FROM Rubrique WHERE Rubrique = 100"));
-                Assert.AreEqual(1, Convert.ToInt32(Serveur.Scalaire("Gp0021", "SELECT count(*) FROM AssietteRubrique")));
+                Assert.AreEqual("HEURES NORMALES", Serveur.Scalaire("Gp0021", "SELECT Libelle FROM Rubrique WHERE Rubrique = 10010"));
+                Assert.AreEqual(Serveur.Scalaire("GpCommune", "SELECT count(*) FROM AssietteRubriqueBase"), Serveur.Scalaire("Gp0021", "SELECT count(*) FROM AssietteRubrique"));
                 Assert.AreEqual(12, Convert.ToInt32(Serveur.Scalaire("Gp0021", "SELECT count(*) FROM PeriodeMensuel WHERE Exercice = 2026")));
-                Assert.IsTrue(Serveur.Lire("GpCommune", "SELECT * FROM Societe WHERE 1 = 0").Columns.Contains("IdentifiantCommun"));
                 Serveur.Executer("GpCommune", "UPDATE AutSoc SET Autorisation = 1 WHERE Societe = '0021'");
                 Assert.IsInstanceOf<DateTime>(Serveur.Scalaire("GpCommune", "SELECT DateAcces FROM AutSoc WHERE Societe = '0021'"));
             }

@@ -26,10 +26,9 @@ namespace GpTests
         {
             Serveur.Executer("GpCommune", "INSERT INTO Ville (Ville, Libelle) VALUES (9801, 'AGADIR-T'), (9802, 'OUJDA-T')");
             Serveur.Executer(Gc, "INSERT INTO Qualification (TypeTable, Qualification, Libelle) VALUES (3, '   C81', 'CADRES T'), (3, '   C82', 'OUVRIERS T'), (1, '   Q81', 'QUALIF T'), (2, '   F81', 'FONCTION T')");
-            Serveur.Executer(Gc, "INSERT INTO Chantier (Chantier, Libelle) VALUES ('   H81', 'CHANTIER T')");
             foreach (var p in new[] { new object[] { "   810", "ALAMI", "SAID", "   C81" }, new object[] { "   811", "BENANI", "NADIA", "   C81" }, new object[] { "   812", "CHAKIR", "OMAR", "   C82" } })
                 Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, DateNaissance, DateEmbauche, Categorie, Qualification, Fonction, SalaireBase, TypeSalaireBase, PeriodePaie, LieuPaiement, Ville) " +
-                    "VALUES (@M, @N, @P, '1980-05-01', '2020-01-01', @C, '   Q81', '   F81', 5000, 1, 1, '   H81', 9801)", "@M", p[0], "@N", p[1], "@P", p[2], "@C", p[3]);
+                    "VALUES (@M, @N, @P, '1980-05-01', '2020-01-01', @C, '   Q81', '   F81', 5000, 1, 1, 'CH01', 9801)", "@M", p[0], "@N", p[1], "@P", p[2], "@C", p[3]);
             for (int mois = 1; mois <= 3; mois++)
                 Serveur.Executer(Gc, "INSERT INTO PeriodeMensuel (Exercice, Periode, PeriodePaie, DateDebut, DateFin, Cloturee) VALUES (2031, @P, 1, @D, @F, @C)",
                     "@P", mois, "@D", new DateTime(2031, mois, 1), "@F", new DateTime(2031, mois, 1).AddMonths(1).AddDays(-1), "@C", mois == 1);
@@ -272,27 +271,26 @@ namespace GpTests
         [Test]
         public void FraisProf_TypeParSalarie_EnregistreAvecTauxEtPlafond_PuisConsulte()
         {
-            Serveur.Executer(Gc, "INSERT INTO TypeFraisProf (TypeFraisProf, Libelle, TauxFraisProf, PlafFraisProf) VALUES ('T81', 'FRAIS T', 25, 2500)");
             FraisProfMatricule fiche = Ouvrir<FraisProfMatricule>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnFraisProf");
             ((UltraCombo)Ihm.Controle(fiche, "CmbCategorie")).Value = "   C82";
             Ihm.Attendre();
             GridBase grille = Grille(fiche);
             UltraGridRow l = Nouvelle(grille);
             Choisir(grille, l, "Matricule", "   812");
-            Choisir(grille, l, "TypeFraisProf", "T81");
+            Choisir(grille, l, "TypeFraisProf", "FP25");
             CollectionAssert.AreEqual(new[] { "Confirmer la Modification Taux  SVP !" }, Ihm.Messages);
             Valider(fiche, "btnValider1");
             DataRow r = Lire("SELECT * FROM FraisProfMatricule WHERE Matricule = '   812'");
-            Assert.AreEqual("T81", r["TypeFraisProf"]);
+            Assert.AreEqual("FP25", r["TypeFraisProf"]);
             Assert.AreEqual(25m, Convert.ToDecimal(r["TauxFraisProf"]));
-            Assert.AreEqual(2500m, Convert.ToDecimal(r["PlafFraisProf"]));
+            Assert.AreEqual(2916.67m, Convert.ToDecimal(r["PlafFraisProf"]));
             ((TabControl)Ihm.Controle(fiche, "tabControl1")).SelectedIndex = 1;
             ((UltraCombo)Ihm.Controle(fiche, "CmbCatgDb")).Value = "   C82";
             ((UltraCombo)Ihm.Controle(fiche, "CmbCategFin")).Value = "   C82";
             Ihm.Cliquer(fiche, "btnRecherche1");
             UltraGridRow c = Ligne(Grille(fiche, "ultraGrid2"), "Matricule", "   812");
-            Assert.AreEqual("FRAIS T", c.Cells["Libelle"].Value);
-            Assert.AreEqual(2500m, Convert.ToDecimal(c.Cells["PlafFraisProf"].Value));
+            Assert.AreEqual("FRAIS PROFESSIONNELS 25 %", c.Cells["Libelle"].Value);
+            Assert.AreEqual(2916.67m, Convert.ToDecimal(c.Cells["PlafFraisProf"].Value));
         }
 
         [Test]
@@ -473,7 +471,7 @@ namespace GpTests
             CollectionAssert.IsEmpty(Ihm.Messages);
             var lignes = Serveur.Lire(Gc, "SELECT Rubrique, NbrUnite, Multiplicateur, Chantier, DateOc FROM RubriqueOccasionnelle WHERE Matricule = '   812' AND IdPeriodePaie = 2031031 ORDER BY Rubrique")
                 .Rows.Cast<DataRow>().Select(r => r["Rubrique"] + "|" + Convert.ToDecimal(r["NbrUnite"]).ToString("0.##") + "|" + Convert.ToDecimal(r["Multiplicateur"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + "|" + r["Chantier"] + "|" + Convert.ToDateTime(r["DateOc"]).ToString("yyyy-MM-dd"));
-            CollectionAssert.AreEqual(new[] { "10010|160|1|   H81|2031-03-31", "10012|10|1.25|   H81|2031-03-31", "10020|22|1|   H81|2031-03-31" }, lignes.ToArray());
+            CollectionAssert.AreEqual(new[] { "10010|160|1|CH01|2031-03-31", "10012|10|1.25|CH01|2031-03-31", "10020|22|1|CH01|2031-03-31" }, lignes.ToArray());
         }
 
         [Test]
@@ -516,7 +514,7 @@ namespace GpTests
         public void ConsultationPresences_PeriodeEtMatricules_HeuresEtJoursParTaux()
         {
             foreach (var r in new[] { new object[] { 10010, 150m }, new object[] { 10012, 8m }, new object[] { 10020, 20m } })
-                Serveur.Executer(Gc, "INSERT INTO RubriqueOccasionnelle (Matricule, Rubrique, IdPeriodePaie, IdPeriodeDeclaration, DateOc, Chantier, NbrUnite, Multiplicateur) VALUES ('   811', @R, 2031021, 203102, '2031-02-28', '   H81', @N, 1)", "@R", r[0], "@N", r[1]);
+                Serveur.Executer(Gc, "INSERT INTO RubriqueOccasionnelle (Matricule, Rubrique, IdPeriodePaie, IdPeriodeDeclaration, DateOc, Chantier, NbrUnite, Multiplicateur) VALUES ('   811', @R, 2031021, 203102, '2031-02-28', 'CH01', @N, 1)", "@R", r[0], "@N", r[1]);
             FrmCsPresences fiche = Ouvrir<FrmCsPresences>(2031, "mnLettrage", "consultationToolStripMenuItem1");
             Ihm.Cliquer(fiche, "btnRecherche1");
             GridBase grille = Grille(fiche);
@@ -524,7 +522,7 @@ namespace GpTests
             Assert.AreEqual(150m, Convert.ToDecimal(l.Cells["Heure"].Value));
             Assert.AreEqual(8m, Convert.ToDecimal(l.Cells["HS025"].Value));
             Assert.AreEqual(20m, Convert.ToDecimal(l.Cells["Jours"].Value));
-            Assert.AreEqual("CHANTIER T", l.Cells["libelleChantier"].Value);
+            Assert.AreEqual("CHANTIER 1", l.Cells["libelleChantier"].Value);
         }
     }
 }

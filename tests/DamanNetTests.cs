@@ -35,9 +35,6 @@ namespace GpTests
         public void Donnees()
         {
             Serveur.Executer("GpCommune", "RESTORE DATABASE " + Gc + " FROM DISK = 'C:\\GpDotNet\\GpDbBase.bak' WITH REPLACE");
-            // Colonnes que la mise à niveau des bases (FrmMajBases) ajoute à Societe, si elle n'a pas encore tourné.
-            try { Serveur.Executer("GpCommune", "Alter table societe Add banque nchar(20) NULL,Agence nchar(20) NULL, IdentifiantCommun nchar(15) NULL, DateAffiliation Smalldatetime NULL"); }
-            catch (Exception) { }
             Serveur.Executer("GpCommune", "INSERT INTO Societe (Societe, Libelle, NumAffilie, NumCimr, DateAffiliation) VALUES (@s, 'DAMAN TEST', @a, '654321', '2010-03-15')", "@s", Societe, "@a", Affilie);
             Serveur.Executer(Gc, "INSERT INTO Exercice (Exercice, DateDebut, DateFin, Cloture) VALUES (2041, '2041-01-01', '2041-12-31', 0)");
             for (int mois = 1; mois <= 12; mois++)

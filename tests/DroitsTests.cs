@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DllBase;
 using GpAdmin;
@@ -156,21 +158,32 @@ namespace GpTests
         public void AutMenu_DroitsEnregistres_MenuGeneralDesactiveLElement_EditionsRelues()
         {
             Utilisateur("DRT3", "P3");
-            Serveur.Executer("GpCommune", "INSERT INTO ListeImpression (CodeParam, Libelle, NomClient) VALUES (6601, 'EDITION DRT3', 'STANDARD')");
+            // Sans droit enregistré, aucun menu : désactivé dans la paie, non coché dans FrmAutMenu (DEMO : tout coché).
+            Session.Paie(utilisateur: "DRT3", motPasse: "P3");
+            FrmMenuGeneral sansDroit = Ihm.Afficher(new FrmMenuGeneral());
+            Assert.IsFalse(Element(sansDroit, "mnSaisiedeBase").Enabled);
+            sansDroit.Hide();
             Session.Admin();
             FrmAutMenu fiche = Ihm.Afficher(new FrmAutMenu());
             try
             {
-                Ihm.Controle(fiche, "cbUtilisateur").Text = "DRT3";
-                Ihm.Cliquer(fiche, "btnRien");
+                MenuStrip menus = (MenuStrip)Ihm.Controle(fiche, "menuStrip1");
+                IEnumerable<ToolStripMenuItem> Tous(ToolStripItemCollection items) => items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Tous(i.DropDownItems)));
+                ComboBox utilisateur = (ComboBox)Ihm.Controle(fiche, "cbUtilisateur");
+                foreach (string nom in new[] { "DEMO", "DRT3" })
+                {
+                    utilisateur.Text = nom;
+                    typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(utilisateur, new object[] { EventArgs.Empty });
+                    Assert.AreEqual(nom == "DEMO" ? 155 : 0, Tous(menus.Items).Count(i => i.Checked), nom);
+                }
                 ((CheckBox)Ihm.Controle(fiche, "Cb0")).Checked = true;
                 Element(fiche, "pToolStripMenuItem").Checked = false;
                 UltraGrid editions = (UltraGrid)Ihm.Controle(fiche, "GrdDossier");
-                editions.Rows.First(r => Convert.ToString(r.Cells["Libelle"].Value) == "EDITION DRT3").Cells["Autoriser"].Value = true;
+                editions.Rows.First(r => Convert.ToString(r.Cells["Libelle"].Value) == "BULLETIN QUABEREX").Cells["Autoriser"].Value = true;
                 Ihm.Cliquer(fiche, "btnValider1");
             }
             finally { Ihm.Fermer(fiche); }
-            Assert.AreEqual(true, Serveur.Scalaire("GpCommune", "SELECT Autorise FROM AutEdition WHERE NomUtilisateur = 'DRT3' AND Libelle = 'EDITION DRT3'"));
+            Assert.AreEqual(true, Serveur.Scalaire("GpCommune", "SELECT Autorise FROM AutEdition WHERE NomUtilisateur = 'DRT3' AND Libelle = 'BULLETIN QUABEREX'"));
 
             Session.Paie(utilisateur: "DRT3", motPasse: "P3");
             FrmMenuGeneral menu = Ihm.Afficher(new FrmMenuGeneral());

@@ -35,6 +35,7 @@ namespace GpTests
                 "VALUES ('0094', 'SOCIETE 94', 'IF94', 'TP94', 'RUE 94', 1, 'C94', 'RC94', '9400001', '0522940000', '0522940001', 'paie@s94.ma', 'SUBD94', " +
                 "'DI CASA', '2', 'PERC94', 'NEGOCE', 'DEL94', 'CR94', 'CD94', 'RECETTE94', '0094')");
             Serveur.Executer("GpCommune", "CREATE LOGIN GpED94 WITH PASSWORD = 'ED94'");
+            Serveur.Executer("GpCommune", "INSERT INTO AutMenu (NomUtilisateur, NomMenu, Autorise) SELECT 'ED94', NomMenu, Autorise FROM AutMenu WHERE NomUtilisateur = 'DEMO'");
             Serveur.Executer("GpCommune", "CREATE LOGIN CgED94 WITH PASSWORD = 'ED94'");
             Serveur.Executer("GpCommune", "INSERT INTO LivPaieRubriqueBase (Rubrique, Colonne, Ligne) VALUES (100, 9, 4)");
             Serveur.Executer(Gc, "INSERT INTO Exercice (Exercice, DateDebut, DateFin, Cloture) VALUES (2038, '2038-01-01', '2038-12-31', 0)");

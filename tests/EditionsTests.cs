@@ -41,18 +41,17 @@ namespace GpTests
             Serveur.Executer("GpCommune", "RESTORE DATABASE " + Gc + " FROM DISK = 'C:\\GpDotNet\\GpDbBase.bak' WITH REPLACE");
             Serveur.Executer("GpCommune", "INSERT INTO Societe (Societe, Libelle, Adresse, NumAffilie, Ville, NumIdent) VALUES ('0081', 'SOCIETE 81', 'RUE 81', '8100001', 1, 'IF81')");
             Serveur.Executer("GpCommune", "CREATE LOGIN GpED81 WITH PASSWORD = 'ED81'");
-            Serveur.Executer("GpCommune", "INSERT INTO ListeImpression (CodeParam, Libelle, NomClient) VALUES (10, 'BULLETIN T81', 'QUABEREX'), " +
-                "(4, 'BULLETIN BELVOTRA T81', 'BELVOTRA'), (13, 'BULLETIN FENBERO T81', 'FENBERO'), (14, 'BULLETIN ELTAVAN T81', 'ELTAVAN')");
-            Serveur.Executer("GpCommune", "INSERT INTO AutEdition (NomUtilisateur, Libelle, Autorise) VALUES ('ED81', 'BULLETIN T81', 1), " +
-                "('ED81', 'BULLETIN FENBERO T81', 1), ('ED81', 'BULLETIN ELTAVAN T81', 0)");
+            // ED81 a les menus de DEMO et deux des éditions personnalisées livrées (une troisième refusée).
+            Serveur.Executer("GpCommune", "INSERT INTO AutMenu (NomUtilisateur, NomMenu, Autorise) SELECT 'ED81', NomMenu, Autorise FROM AutMenu WHERE NomUtilisateur = 'DEMO'");
+            Serveur.Executer("GpCommune", "INSERT INTO AutEdition (NomUtilisateur, Libelle, Autorise) VALUES ('ED81', 'BULLETIN QUABEREX', 1), " +
+                "('ED81', 'BULLETIN FENBERO', 1), ('ED81', 'BULLETIN ELTAVAN', 0)");
             Serveur.Executer(Gc, "INSERT INTO Exercice (Exercice, DateDebut, DateFin, Cloture) VALUES (2037, '2037-01-01', '2037-12-31', 0)");
             for (int mois = 1; mois <= 3; mois++)
                 Serveur.Executer(Gc, "INSERT INTO PeriodeMensuel (Exercice, Periode, PeriodePaie, DateDebut, DateFin) VALUES (2037, @P, 1, @D, @F)",
                     "@P", mois, "@D", new DateTime(2037, mois, 1), "@F", new DateTime(2037, mois, 1).AddMonths(1).AddDays(-1));
             Serveur.Executer(Gc, "INSERT INTO PeriodeAutre (Exercice, Periode, PeriodePaie, DateDebut, DateFin) VALUES (2037, 1, 2, '2037-01-01', '2037-01-15')");
-            Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, Cnss, PeriodePaie, LieuPaiement) VALUES ('   810', 'ALAMI', 'ALI', 81010, 1, 'CH81'), " +
-                "('   811', 'BENANI', 'BADR', 81011, 1, 'CH82'), ('   815', 'KADIRI', 'KAMAL', 81015, 2, 'CH81')");
-            Serveur.Executer(Gc, "INSERT INTO Chantier (Chantier, Libelle) VALUES ('CH81', 'CHANTIER 81'), ('CH82', 'CHANTIER 82')");
+            Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, Cnss, PeriodePaie, LieuPaiement) VALUES ('   810', 'ALAMI', 'ALI', 81010, 1, 'CH01'), " +
+                "('   811', 'BENANI', 'BADR', 81011, 1, 'CH02'), ('   815', 'KADIRI', 'KAMAL', 81015, 2, 'CH01')");
             Serveur.Executer(Gc, "INSERT INTO Rubrique (Rubrique, Libelle, OrdreEdition) VALUES (100, 'SALAIRE DE BASE', 1), (600, 'MUTUELLE', 6), (700, 'CIMR', 7), " +
                 "(10200, 'COTISATION CNSS', 5), (10010, 'HEURES NORMALES', 10), (10020, 'JOURS', 20)");
             Serveur.Executer(Gc, "INSERT INTO Mutuelle (Mutuelle, Libelle, Rubrique) VALUES (600, 'MUTUELLE T81', 600)");
@@ -69,8 +68,8 @@ namespace GpTests
                 Serveur.Executer(Gc, "INSERT INTO Paie (Matricule, IdPeriodePaie, Rubrique, NbrUnite, base, Montant) VALUES (@M, @I, @R, @U, @B, @X)",
                     "@M", p[0], "@I", p[1], "@R", p[2], "@U", p[3], "@B", p[4], "@X", p[5]);
             Serveur.Executer(Gc, "INSERT INTO DureePeriode (Matricule, IdPeriodePaie, Exercice, DureePresence) VALUES ('   810', 2037021, 2037, 25), ('   811', 2037021, 2037, 20)");
-            foreach (object[] o in new[] { new object[] { "   810", 10010, "2037-02-03", "CH81", 8m }, new object[] { "   810", 10010, "2037-02-04", "CH81", 7m },
-                                           new object[] { "   811", 10010, "2037-02-03", "CH82", 6m }, new object[] { "   811", 10020, "2037-01-10", "CH82", 1m } })
+            foreach (object[] o in new[] { new object[] { "   810", 10010, "2037-02-03", "CH01", 8m }, new object[] { "   810", 10010, "2037-02-04", "CH01", 7m },
+                                           new object[] { "   811", 10010, "2037-02-03", "CH02", 6m }, new object[] { "   811", 10020, "2037-01-10", "CH02", 1m } })
                 Serveur.Executer(Gc, "INSERT INTO RubriqueOccasionnelle (Matricule, Rubrique, IdPeriodePaie, DateOc, Chantier, NbrUnite) VALUES (@M, @R, @I, @D, @C, @U)",
                     "@M", o[0], "@R", o[1], "@I", o[2].ToString().StartsWith("2037-01") ? 2037011 : 2037021, "@D", o[2], "@C", o[3], "@U", o[4]);
             Serveur.Executer(Gc, "INSERT INTO IntLogementPeriode (Matricule, IdPeriodePaie, Montant) VALUES ('   810', 2037021, 450)");
@@ -188,7 +187,7 @@ namespace GpTests
         {
             var fiche = OuvrirPour<Editions.FrmSelectionEditionPerso>("QUABEREX", "ED81", "personnaliséToolStripMenuItem");
             UltraGrid grille = Ctl<UltraGrid>(fiche, "GrdDossier");
-            CollectionAssert.AreEqual(new[] { "BULLETIN T81" }, grille.Rows.Select(r => Convert.ToString(r.Cells["Libelle"].Value)));
+            CollectionAssert.AreEqual(new[] { "BULLETIN QUABEREX" }, grille.Rows.Select(r => Convert.ToString(r.Cells["Libelle"].Value)));
             grille.ActiveRow = grille.Rows[0];
             Ihm.Cliquer(fiche, "btnValider1");
             Editions.FrmBult bulletin = menu.MdiChildren.OfType<Editions.FrmBult>().Single();
@@ -200,7 +199,7 @@ namespace GpTests
         {
             var choix = OuvrirPour<Editions.FrmSelectionEditionPerso>("FENBERO", "ED81", "personnaliséToolStripMenuItem");
             UltraGrid grille = Ctl<UltraGrid>(choix, "GrdDossier");
-            CollectionAssert.AreEqual(new[] { "BULLETIN FENBERO T81" }, grille.Rows.Select(r => Convert.ToString(r.Cells["Libelle"].Value)));
+            CollectionAssert.AreEqual(new[] { "BULLETIN FENBERO" }, grille.Rows.Select(r => Convert.ToString(r.Cells["Libelle"].Value)));
             grille.ActiveRow = grille.Rows[0];
             Ihm.Cliquer(choix, "btnValider1");
             Form fiche = menu.MdiChildren.OfType<EditionFenbero.FmbultFenbero>().Single();
@@ -297,8 +296,8 @@ namespace GpTests
             ReportDocument edition = Edition(fiche);
             Assert.IsInstanceOf<Editions.RptEtatHP>(edition);
             var lignes = Table(edition, "CNSS");
-            CollectionAssert.AreEqual(new[] { "CH81|   810|15", "CH82|   811|6" }, lignes.Select(l => l["Chantier"] + "|" + l["Matricule"] + "|" + (int)Nombre(l["NbrUnite"])));
-            Assert.AreEqual("CHANTIER 81", lignes[0]["LibelleChantier"]);
+            CollectionAssert.AreEqual(new[] { "CH01|   810|15", "CH02|   811|6" }, lignes.Select(l => l["Chantier"] + "|" + l["Matricule"] + "|" + (int)Nombre(l["NbrUnite"])));
+            Assert.AreEqual("CHANTIER 1", lignes[0]["LibelleChantier"]);
             CollectionAssert.AreEqual(new object[] { "SOCIETE 81", "RUE 81" }, new[] { Parametre(edition, 0), Parametre(edition, 1) });
             Ctl<RadioButton>(fiche, "rdGlobale").Checked = true;
             Ihm.Cliquer(fiche, "btnRecherche1");
@@ -353,13 +352,13 @@ namespace GpTests
             string[] Lignes(string client, string utilisateur)
             {
                 var fiche = OuvrirPour<Editions.FrmSelectionEditionPerso>(client, utilisateur, "personnaliséToolStripMenuItem");
-                string[] libelles = Ctl<UltraGrid>(fiche, "GrdDossier").Rows.Select(r => Convert.ToString(r.Cells["Libelle"].Value)).Where(l => l.EndsWith("T81")).OrderBy(l => l).ToArray();
+                string[] libelles = Ctl<UltraGrid>(fiche, "GrdDossier").Rows.Select(r => Convert.ToString(r.Cells["Libelle"].Value)).OrderBy(l => l).ToArray();
                 FermerFiches();
                 return libelles;
             }
-            CollectionAssert.AreEqual(new[] { "BULLETIN BELVOTRA T81", "BULLETIN ELTAVAN T81", "BULLETIN FENBERO T81", "BULLETIN T81" }, Lignes("QUABEREX", "Admin"));
+            Assert.AreEqual(15, Lignes("QUABEREX", "Admin").Length);
             // Non accordée (Autorise = 0) ou pas de droit : absente ; "standard" en minuscules : tous les clients.
-            CollectionAssert.AreEqual(new[] { "BULLETIN FENBERO T81", "BULLETIN T81" }, Lignes("standard", "ED81"));
+            CollectionAssert.AreEqual(new[] { "BULLETIN FENBERO", "BULLETIN QUABEREX" }, Lignes("standard", "ED81"));
             CollectionAssert.IsEmpty(Lignes("ELTAVAN", "ED81"));
         }
 

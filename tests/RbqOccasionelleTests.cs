@@ -167,7 +167,6 @@ namespace GpTests
             Exercice(ex);
             Salarie("  Q921", "CHAOUI", "CH921", ex);
             Salarie("  Q922", "DRISSI", "CH922", ex);
-            Rubrique(10020, "JOURS NORMAUX", 3);
             Saisie("  Q921", 10020, Id(ex, 5), new DateTime(ex, 5, 10), 3);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");
             Choisir(fiche, "CmbPeriode", Id(ex, 5));
@@ -304,8 +303,6 @@ namespace GpTests
             const short ex = 2068;
             Exercice(ex);
             Salarie("  Q971", "NOM971", "CH971", ex);
-            Rubrique(10010, "HEURES NORMALES", 2);
-            Rubrique(10020, "JOURS NORMAUX", 3);
             Saisie("  Q971", 10010, Id(ex, 3), new DateTime(ex, 3, 31), 150);
             Saisie("  Q971", 10020, Id(ex, 3), new DateTime(ex, 3, 10), 10);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");

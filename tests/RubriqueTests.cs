@@ -21,14 +21,11 @@ namespace GpTests
     {
         private FrmMenuGeneral menu;
 
-        /// <summary>Les assiettes de ces tests (base commune) : trois dans 70..550, dont 520, et une hors de cette plage.</summary>
+        /// <summary>Les assiettes de ces tests (base commune) : les trois livrées dans 70..550 (70, 200, 520) et une hors de cette plage.</summary>
         [OneTimeSetUp]
         public void Assiettes()
         {
-            foreach (object[] a in new[] { new object[] { 70, "ANCIENNETE", 10070 }, new object[] { 200, "CNSS", 10200 },
-                         new object[] { 520, "SALAIRE NET", 10520 }, new object[] { 600, "HORS PLAGE", 10600 } })
-                Serveur.Executer("GpCommune", "INSERT INTO Assiette (Assiette, Libelle, RubriqueLiee) SELECT @a, @l, @r WHERE NOT EXISTS (SELECT * FROM Assiette WHERE Assiette = @a)",
-                    "@a", a[0], "@l", a[1], "@r", a[2]);
+            Serveur.Executer("GpCommune", "INSERT INTO Assiette (Assiette, Libelle, RubriqueLiee) VALUES (600, 'HORS PLAGE', 10600)");
         }
 
         [TearDown]

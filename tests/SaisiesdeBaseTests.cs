@@ -110,37 +110,33 @@ namespace GpTests
             Assert.AreEqual(0, Convert.ToInt32(Serveur.Scalaire("GpCommune", "SELECT count(*) FROM Ville WHERE Ville = 9712")));
         }
         [Test]
-        public void Mutuelles_LibelleAdresseVille_Enregistres()
+        public void Mutuelles_AdresseVilleDeLaCaisseLivree_Enregistrees()
         {
             Serveur.Executer("GpCommune", "INSERT INTO Ville (Ville, Libelle) VALUES (9720, 'OUJDA')");
-            Serveur.Executer("Gp0001", "INSERT INTO Mutuelle (Mutuelle, Libelle, Rubrique) VALUES (9721, 'AVANT', 9721)");
             FrmMutuelle fiche = Ouvrir<FrmMutuelle>("mutuelleToolStripMenuItem1");
             GridBase grille = Grille(fiche);
-            UltraGridRow ligne = Ligne(grille, "Mutuelle", 9721);
-            Taper(grille, ligne, "Libelle", "MUTUELLE OUJDA");
+            UltraGridRow ligne = Ligne(grille, "Mutuelle", 10310);
             Taper(grille, ligne, "Adresse", "1 BD MOHAMMED V");
             Choisir(grille, ligne, "Ville", "OUJDA");
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
-            DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Adresse, Ville FROM Mutuelle WHERE Mutuelle = 9721").Rows[0];
-            CollectionAssert.AreEqual(new object[] { "MUTUELLE OUJDA", "1 BD MOHAMMED V", 9720 }, r.ItemArray);
+            DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Adresse, Ville FROM Mutuelle WHERE Mutuelle = 10310").Rows[0];
+            CollectionAssert.AreEqual(new object[] { "MUTUELLE", "1 BD MOHAMMED V", 9720 }, r.ItemArray);
         }
 
         [Test]
-        public void Retraites_LibelleAdresseVille_Enregistres()
+        public void Retraites_AdresseVilleDeLaCaisseLivree_Enregistrees()
         {
             Serveur.Executer("GpCommune", "INSERT INTO Ville (Ville, Libelle) VALUES (9730, 'NADOR')");
-            Serveur.Executer("Gp0001", "INSERT INTO Retraite (Retraite, Libelle, Rubrique) VALUES (9731, 'AVANT', 9731)");
             FrmRetraite fiche = Ouvrir<FrmRetraite>("retraiteToolStripMenuItem");
             GridBase grille = Grille(fiche);
-            UltraGridRow ligne = Ligne(grille, "Retraite", 9731);
-            Taper(grille, ligne, "Libelle", "CAISSE NADOR");
+            UltraGridRow ligne = Ligne(grille, "Retraite", 10210);
             Taper(grille, ligne, "Adresse", "2 RUE DU PORT");
             Choisir(grille, ligne, "Ville", "NADOR");
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
-            DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Adresse, Ville FROM Retraite WHERE Retraite = 9731").Rows[0];
-            CollectionAssert.AreEqual(new object[] { "CAISSE NADOR", "2 RUE DU PORT", 9730 }, r.ItemArray);
+            DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Adresse, Ville FROM Retraite WHERE Retraite = 10210").Rows[0];
+            CollectionAssert.AreEqual(new object[] { "CIMR", "2 RUE DU PORT", 9730 }, r.ItemArray);
         }
         [Test]
         public void PeriodesMensuels_DouzeMoisGeneres_ModifiesEtEnregistres()
@@ -230,19 +226,16 @@ namespace GpTests
         [Test]
         public void MutuellesEtRetraites_LibelleOuVilleVide_Refuses()
         {
-            Serveur.Executer("GpCommune", "INSERT INTO Ville (Ville, Libelle) VALUES (9761, 'SAFI')");
-            Serveur.Executer("Gp0001", "INSERT INTO Mutuelle (Mutuelle, Libelle, Ville) VALUES (9762, 'MUTUELLE SAFI', 9761)");
-            Serveur.Executer("Gp0001", "INSERT INTO Retraite (Retraite, Libelle, Ville) VALUES (9763, 'RETRAITE SAFI', 9761)");
             FrmMutuelle mutuelles = Ouvrir<FrmMutuelle>("mutuelleToolStripMenuItem1");
             GridBase grille = Grille(mutuelles);
-            Taper(grille, Ligne(grille, "Mutuelle", 9762), "Libelle", " ");
-            Choisir(grille, Ligne(grille, "Mutuelle", 9762), "Ville", "");
+            Taper(grille, Ligne(grille, "Mutuelle", 10310), "Libelle", " ");
+            Choisir(grille, Ligne(grille, "Mutuelle", 10310), "Ville", "");
             CollectionAssert.AreEqual(new[] { "Libelle ne doit pas être Vide", "Ville ne doit pas être Vide" }, Ihm.Messages);
             Fermer();
             FrmRetraite retraites = Ouvrir<FrmRetraite>("retraiteToolStripMenuItem");
             grille = Grille(retraites);
-            Taper(grille, Ligne(grille, "Retraite", 9763), "Libelle", "");
-            Choisir(grille, Ligne(grille, "Retraite", 9763), "Ville", "");
+            Taper(grille, Ligne(grille, "Retraite", 10210), "Libelle", "");
+            Choisir(grille, Ligne(grille, "Retraite", 10210), "Ville", "");
             CollectionAssert.AreEqual(new[] { "Libelle  ne doit pas être Vide", "Ville  ne doit pas être Vide" }, Ihm.Messages);
         }
 
@@ -290,13 +283,12 @@ namespace GpTests
         [Test]
         public void TypesRetraites_TypeAjoute_Enregistre()
         {
-            Serveur.Executer("Gp0001", "INSERT INTO Retraite (Retraite, Libelle) VALUES (9771, 'CIMR')");
             TypeRetrait fiche = Ouvrir<TypeRetrait>("toolStripMenuItem9");
             GridBase grille = Grille(fiche);
             UltraGridRow type = Nouvelle(grille);
             Taper(grille, type, "TypeRetraite", "9770");
             Taper(grille, type, "Libelle", "CIMR CADRES");
-            Choisir(grille, type, "Retraite", "9771");
+            Choisir(grille, type, "Retraite", "10210");
             Assert.AreEqual("CIMR", type.Cells["LibRetraite"].Value);
             Taper(grille, type, "TauxRetraiteSalariale", "3,5");
             Taper(grille, type, "TauxRetraitePatronale", "6");
@@ -305,14 +297,13 @@ namespace GpTests
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
             DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Retraite, LibRetraite, TauxRetraiteSalariale, TauxRetraitePatronale, DateDebutApplication, DateFinApplication FROM TypeRetraite WHERE TypeRetraite = 9770").Rows[0];
-            CollectionAssert.AreEqual(new object[] { "CIMR CADRES", 9771, "CIMR", 3.5m, 6m, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }, r.ItemArray);
+            CollectionAssert.AreEqual(new object[] { "CIMR CADRES", 10210, "CIMR", 3.5m, 6m, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }, r.ItemArray);
         }
 
         [Test]
         public void TypesRetraites_CodeVideOuEnDouble_TauxNul_DatesInversees_TypeLieSuppressionRefusee()
         {
-            Serveur.Executer("Gp0001", "INSERT INTO Retraite (Retraite, Libelle) VALUES (9781, 'CNSS')");
-            Serveur.Executer("Gp0001", "INSERT INTO TypeRetraite (TypeRetraite, Libelle, Retraite, TauxRetraiteSalariale, TauxRetraitePatronale) VALUES (9780, 'LIE', 9781, 1, 1)");
+            Serveur.Executer("Gp0001", "INSERT INTO TypeRetraite (TypeRetraite, Libelle, Retraite, TauxRetraiteSalariale, TauxRetraitePatronale) VALUES (9780, 'LIE', 10200, 1, 1)");
             Serveur.Executer("Gp0001", "INSERT INTO RetraiteMatricule (Matricule, TypeRetraite) VALUES ('M9780', 9780)");
             TypeRetrait fiche = Ouvrir<TypeRetrait>("toolStripMenuItem9");
             GridBase grille = Grille(fiche);
@@ -325,7 +316,7 @@ namespace GpTests
             Taper(grille, type, "TypeRetraite", "9780");
             Taper(grille, type, "TypeRetraite", "");
             Taper(grille, type, "TypeRetraite", "9782");
-            Choisir(grille, type, "Retraite", "9781");
+            Choisir(grille, type, "Retraite", "10200");
             Taper(grille, type, "TauxRetraiteSalariale", "2");
             Taper(grille, type, "DateDebutApplication", Jour(2026, 6, 1));
             Taper(grille, type, "DateFinApplication", Jour(2026, 1, 1));
@@ -337,14 +328,13 @@ namespace GpTests
         [Test]
         public void TypesMutuelles_TypeAjoute_Enregistre_UnTauxNulAccepte()
         {
-            Serveur.Executer("Gp0001", "INSERT INTO Mutuelle (Mutuelle, Libelle) VALUES (9791, 'CNOPS')");
             TypesMutuelles fiche = Ouvrir<TypesMutuelles>("toolStripMenuItem10");
             GridBase grille = Grille(fiche, "ultraGrid2");
             UltraGridRow type = Nouvelle(grille);
             Taper(grille, type, "TypeMutuelle", "9790");
             Taper(grille, type, "Libelle", "MUTUELLE FAMILLE");
-            Choisir(grille, type, "Mutuelle", "9791");
-            Assert.AreEqual("CNOPS", type.Cells["LibMutuelle"].Value);
+            Choisir(grille, type, "Mutuelle", "10310");
+            Assert.AreEqual("MUTUELLE", type.Cells["LibMutuelle"].Value);
             Taper(grille, type, "TauxMutuelleSalariale", "2,5");
             Taper(grille, type, "TauxMutuellePatronale", "0");
             Taper(grille, type, "DateDebutApplication", Jour(2026, 1, 1));
@@ -352,14 +342,13 @@ namespace GpTests
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
             DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Mutuelle, LibMutuelle, TauxMutuelleSalariale, TauxMutuellePatronale, DateDebutApplication, DateFinApplication FROM TypeMutuelle WHERE TypeMutuelle = 9790").Rows[0];
-            CollectionAssert.AreEqual(new object[] { "MUTUELLE FAMILLE", 9791, "CNOPS", 2.5m, 0m, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }, r.ItemArray);
+            CollectionAssert.AreEqual(new object[] { "MUTUELLE FAMILLE", 10310, "MUTUELLE", 2.5m, 0m, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }, r.ItemArray);
         }
 
         [Test]
         public void TypesMutuelles_CodeVideOuEnDouble_TauxTousNuls_DatesInversees_TypeLieSuppressionRefusee()
         {
-            Serveur.Executer("Gp0001", "INSERT INTO Mutuelle (Mutuelle, Libelle) VALUES (9801, 'AMO')");
-            Serveur.Executer("Gp0001", "INSERT INTO TypeMutuelle (TypeMutuelle, Libelle, Mutuelle, TauxMutuelleSalariale, TauxMutuellePatronale) VALUES (9800, 'LIE', 9801, 1, 1)");
+            Serveur.Executer("Gp0001", "INSERT INTO TypeMutuelle (TypeMutuelle, Libelle, Mutuelle, TauxMutuelleSalariale, TauxMutuellePatronale) VALUES (9800, 'LIE', 10310, 1, 1)");
             Serveur.Executer("Gp0001", "INSERT INTO MutuelleMatricule (Matricule, TypeMutuelle) VALUES ('M9800', 9800)");
             TypesMutuelles fiche = Ouvrir<TypesMutuelles>("toolStripMenuItem10");
             GridBase grille = Grille(fiche, "ultraGrid2");
@@ -372,7 +361,7 @@ namespace GpTests
             Taper(grille, type, "TypeMutuelle", "9800");
             Taper(grille, type, "TypeMutuelle", "");
             Taper(grille, type, "TypeMutuelle", "9802");
-            Choisir(grille, type, "Mutuelle", "9801");
+            Choisir(grille, type, "Mutuelle", "10310");
             Taper(grille, type, "TauxMutuelleSalariale", "0");
             Taper(grille, type, "TauxMutuellePatronale", "0");
             Taper(grille, type, "DateDebutApplication", Jour(2026, 6, 1));

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DllBase;
 using GpMenuGeneral;
@@ -80,15 +81,24 @@ namespace GpTests
         }
 
         [Test]
-        public void MenuGeneral_DrapeauxDeModulesANul_QuatreModulesDesactives()
+        public void MenuGeneral_DrapeauxDeModulesANul_QuatreModulesDesactives_DEMOALesAutresMenus()
         {
+            string[] modules = { "mnOuverture", "mnEtatSynthese", "toolStripMenuItem3", "intégrationPaieToolStripMenuItem" };
+            void Accordes(ToolStripItemCollection items)
+            {
+                foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>().Where(i => !modules.Contains(i.Name)))
+                {
+                    Assert.IsTrue(item.Enabled, item.Name);
+                    Accordes(item.DropDownItems);
+                }
+            }
             Session.Paie();
             FrmMenuGeneral menu = Ihm.Afficher(new FrmMenuGeneral());
             try
             {
-                foreach (string module in new[] { "mnOuverture", "mnEtatSynthese", "toolStripMenuItem3", "intégrationPaieToolStripMenuItem" })
+                foreach (string module in modules)
                     Assert.IsFalse(Element(menu, module).Enabled, module);
-                Assert.IsTrue(Element(menu, "mnSaisiedeBase").Enabled);
+                Accordes(((MenuStrip)Ihm.Controle(menu, "menuStrip1")).Items);
             }
             finally { menu.Hide(); }
         }
