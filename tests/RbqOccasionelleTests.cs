@@ -174,7 +174,6 @@ namespace GpTests
             Salarie("  Q921", "CHAOUI", "CH921", ex);
             // Sans lieu de paiement, comme Saisie Standard le permet.
             Salarie("  Q922", "DRISSI", null, ex);
-            Rubrique(10022, "JOURS A 125 %", 3);
             Saisie("  Q921", 10022, Id(ex, 5), new DateTime(ex, 5, 10), 3);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");
             Choisir(fiche, "CmbPeriode", Id(ex, 5));
@@ -312,8 +311,6 @@ namespace GpTests
             const short ex = 2068;
             Exercice(ex);
             Salarie("  Q971", "NOM971", "CH971", ex);
-            Rubrique(10010, "HEURES NORMALES", 2);
-            Rubrique(10020, "JOURS NORMAUX", 3);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");
             GridBase grille = C<GridBase>(fiche, "GridSaisie");
             Choisir(fiche, "CmbRubrique", 10010);
