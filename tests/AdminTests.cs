@@ -169,6 +169,29 @@ namespace GpTests
         }
 
         [Test]
+        public void Societe_LigneNouvelleCliquee_CodeEnDoubleSignale_EchapAnnuleLaLigne()
+        {
+            FrmSsSociete fiche = Ihm.Afficher(new FrmSsSociete());
+            try
+            {
+                GridBase grille = Grille(fiche);
+                int societes = grille.Rows.Count;
+                Ihm.Clic(grille, ((DataGridView)grille).Rows.Count - 1, "Societe");
+                Assert.IsTrue(grille.ActiveRow.IsAddRow, "la ligne nouvelle cliquée est la ligne active");
+                grille.PerformAction(UltraGridAction.EnterEditMode);
+                grille.EditingControl.Text = "1";
+                Ihm.FermerMessages();
+                Ihm.Touche(grille, Keys.Tab);
+                CollectionAssert.AreEqual(new[] { "Société 0001 Déja Saisie" }, Ihm.Messages);
+                Ihm.Touche(grille, Keys.Escape);
+                Assert.AreEqual(1, Ihm.Messages.Count);
+                Assert.AreEqual(societes, grille.Rows.Count);
+                Assert.AreEqual("SOCIETE DEMO", Ligne(grille, "0001").Cells["Libelle"].Value);
+            }
+            finally { Ihm.Fermer(fiche); }
+        }
+
+        [Test]
         public void Societe_Modification_Enregistree()
         {
             Societe("0013", "AVANT");

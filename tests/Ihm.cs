@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace GpTests
@@ -82,6 +83,35 @@ namespace GpTests
             Control[] trouves = fiche.Controls.Find(nom, true);
             if (trouves.Length == 0) throw new ArgumentException("contrôle introuvable : " + nom);
             return trouves[0];
+        }
+
+        private static readonly System.Reflection.MethodInfo Recevoir = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>Clic gauche au point (x, y) du contrôle, par les messages de la souris.</summary>
+        public static void Clic(Control c, int x, int y)
+        {
+            IntPtr point = (IntPtr)((y << 16) | x);
+            Recevoir.Invoke(c, new object[] { Message.Create(c.Handle, 0x201, (IntPtr)1, point) }); // WM_LBUTTONDOWN
+            Recevoir.Invoke(c, new object[] { Message.Create(c.Handle, 0x202, IntPtr.Zero, point) }); // WM_LBUTTONUP
+            Attendre();
+        }
+
+        /// <summary>Clic au milieu de la cellule (ligne de la grille affichée, ligne nouvelle comprise).</summary>
+        public static void Clic(DataGridView grille, int ligne, string colonne)
+        {
+            System.Drawing.Rectangle r = grille.GetCellDisplayRectangle(grille.Columns[colonne].Index, ligne, false);
+            Clic(grille, r.X + r.Width / 2, r.Y + r.Height / 2);
+        }
+
+        /// <summary>Touche frappée au clavier : le contrôle qui a le focus dans cible (sinon cible) la reçoit.</summary>
+        public static void Touche(Control cible, Keys touche)
+        {
+            Control c = cible;
+            while (!c.Focused && c.Controls.Cast<Control>().FirstOrDefault(x => x.ContainsFocus) is Control dedans) c = dedans;
+            if (!c.Focused) c = cible;
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)touche, IntPtr.Zero); // WM_KEYDOWN
+            if (!c.PreProcessMessage(ref m)) Recevoir.Invoke(c, new object[] { m });
+            Attendre();
         }
 
         public static void Saisir(Control fiche, string nom, string texte)

@@ -198,6 +198,28 @@ namespace GpTests
         }
 
         [Test]
+        public void Rubriques_VueFixesVide_ClicPuisClavier_PremiereRubriqueEnregistree()
+        {
+            Societe("0168", null, null);
+            FrmRubriqueId fiche = Ouvrir<FrmRubriqueId>("0168", "mnImmobilisation", "saisieRéférenceToolStripMenuItem");
+            GridBase grille = Grille(fiche);
+            ((RadioButton)Ihm.Controle(fiche, "radFixe")).Checked = true;
+            Ihm.Attendre();
+            Ihm.Clic(grille, grille.Width / 2, grille.Height - 20);
+            Ihm.Clic(grille, 0, "Rubrique");
+            Assert.IsTrue(grille.ActiveRow?.IsAddRow == true, "un clic dans la grille vide donne la ligne nouvelle");
+            grille.PerformAction(UltraGridAction.EnterEditMode);
+            grille.EditingControl.Text = "12020";
+            Ihm.Touche(grille, Keys.Tab);
+            Assert.AreEqual("Libelle", grille.ActiveCell.Column.Key, "Tab passe la colonne cachée TypeRubrique");
+            grille.PerformAction(UltraGridAction.EnterEditMode);
+            grille.EditingControl.Text = "PRIME DE PANIER";
+            Ihm.Touche(grille, Keys.Tab);
+            Ihm.Cliquer(fiche, "btnValider1");
+            Assert.AreEqual("PRIME DE PANIER", Serveur.Scalaire("Gp0168", "SELECT Libelle FROM Rubrique WHERE Rubrique = 12020"));
+        }
+
+        [Test]
         public void Rubriques_Standard_SeulLibelleModifiable_RubriquePayee_GainUniteSensVerrouilles()
         {
             Societe("0164", null, null, 10200, "CNSS", 2, 12001, "PRIME", 1, 12002, "PRIME PAYEE", 1);

@@ -335,6 +335,29 @@ namespace GpTests
         }
 
         [Test]
+        public void TypesRetraites_DateFinRefuseeAuClavier_ResteEnSaisieSurLaLigneNouvelle_PuisEnregistree()
+        {
+            TypeRetrait fiche = Ouvrir<TypeRetrait>("toolStripMenuItem9");
+            GridBase grille = Grille(fiche);
+            UltraGridRow type = Nouvelle(grille);
+            Taper(grille, type, "TypeRetraite", "9795");
+            Taper(grille, type, "TauxRetraiteSalariale", "2");
+            Taper(grille, type, "TauxRetraitePatronale", "4");
+            Taper(grille, type, "DateDebutApplication", Jour(2026, 6, 1));
+            grille.ActiveCell = type.Cells["DateFinApplication"];
+            grille.PerformAction(UltraGridAction.EnterEditMode);
+            grille.EditingControl.Text = Jour(2026, 1, 1);
+            Ihm.Touche(grille, Keys.Tab);
+            CollectionAssert.AreEqual(new[] { "Date Fin doit être supérieur au Date Début !" }, Ihm.Messages);
+            Assert.IsTrue(grille.IsCurrentCellInEditMode && grille.ActiveRow.IsAddRow && grille.ActiveCell.Column.Key == "DateFinApplication");
+            grille.EditingControl.Text = Jour(2026, 12, 31);
+            Ihm.Touche(grille, Keys.Tab);
+            Ihm.Cliquer(fiche, "btnValider");
+            Assert.AreEqual(1, Ihm.Messages.Count);
+            Assert.AreEqual(new DateTime(2026, 12, 31), Serveur.Scalaire("Gp0001", "SELECT DateFinApplication FROM TypeRetraite WHERE TypeRetraite = 9795"));
+        }
+
+        [Test]
         public void TypesMutuelles_TypeAjoute_Enregistre_UnTauxNulAccepte()
         {
             Serveur.Executer("Gp0001", "INSERT INTO Mutuelle (Mutuelle, Libelle) VALUES (9791, 'CNOPS')");
