@@ -322,6 +322,18 @@ namespace GpTests
             Assert.AreEqual("JK810", Lire("SELECT Cin FROM Personnel WHERE Matricule = '   810'")["Cin"]);
         }
 
+        [Test]
+        public void ConsultationDetaillee_SalarieSansPhoto_CellulePhotoVide()
+        {
+            FrmPersonne fiche = Ouvrir<FrmPersonne>(2026, "mnConsultation", "consultationToolStripMenuItem6");
+            DataGridView vue = Grille(fiche);
+            DataGridViewColumn photo = vue.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Photo");
+            vue.FirstDisplayedScrollingColumnIndex = photo.Index;
+            Ihm.Attendre();
+            object vu = vue.Rows[Ligne(Grille(fiche), "Matricule", "   810").Index].Cells[photo.Index].FormattedValue;
+            Assert.AreEqual(0, ((System.Drawing.Bitmap)vu).GetPixel(0, 0).A, "image vide");
+        }
+
         /// <summary>Entre dans le contrôle, y saisit, puis passe au suivant (le contrôle quitté est validé).</summary>
         private static void Remplir(Form fiche, string nom, Action<Control> saisie)
         {

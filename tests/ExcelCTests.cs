@@ -193,10 +193,18 @@ namespace GpTests
             Ihm.Cliquer(fiche, "button2");
             GridBase grille = Grille(fiche);
             CollectionAssert.AreEqual(new[] { "   903:False", "   951:True" }, grille.Rows.Select(r => r.Cells["Matricule"].Text + ":" + r.Cells["Existee"].Value).ToArray(), "Existe : déjà au personnel");
-            string[] aCorriger = null;
-            Pendant<FrmCtrlIntercom>(f => aCorriger = f.PersonnelTable.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray());
+            string[] aCorriger = null, colonnes = null;
+            Pendant<FrmCtrlIntercom>(f =>
+            {
+                aCorriger = f.PersonnelTable.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+                // La grille de la fiche est inactive (pas de défilement) : ses colonnes tiennent dans sa largeur.
+                DataGridView vue = Grille(f);
+                colonnes = vue.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && vue.GetColumnDisplayRectangle(c.Index, false).Right <= vue.ClientSize.Width)
+                    .OrderBy(c => c.DisplayIndex).Select(c => c.Name).ToArray();
+            });
             Ihm.Cliquer(fiche, "btnValider1");
             CollectionAssert.AreEqual(new[] { "   903|" + nom + "|ALI|" + nom.Length + "|20|Colonne Nom" }, aCorriger);
+            CollectionAssert.AreEqual(new[] { "Matricule", "Nom", "Prenom", "Longueur", "LongueurMax", "Colonne" }, colonnes);
             Assert.AreEqual(0, Convert.ToInt32(Serveur.Scalaire(Gc, "SELECT count(*) FROM Personnel WHERE Matricule = '   903'")));
         }
 
