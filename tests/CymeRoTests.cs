@@ -256,7 +256,7 @@ namespace GpTests
         [Test]
         public void CarriereSalaire_SalarieSansClassement_DateDeLEnteteEtRevuALaReouverture()
         {
-            Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, SalaireBase, TypeSalaireBase, PeriodePaie) VALUES ('   813', 'DRISSI', 'ALI', 3000, 1, 1)");
+            Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, DateNaissance, DateEmbauche, SalaireBase, TypeSalaireBase, PeriodePaie) VALUES ('   813', 'DRISSI', 'ALI', '1990-01-01', '2020-01-01', 3000, 1, 1)");
             FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
             GridBase grille = Grille(fiche);
             UltraGridRow l = Nouvelle(grille);
@@ -264,10 +264,16 @@ namespace GpTests
             Taper(grille, l, "SalaireBase", "4000");
             Valider(fiche);
             CollectionAssert.IsEmpty(Ihm.Messages);
-            Assert.AreEqual(DateTime.Today, Convert.ToDateTime(Lire("SELECT DateEvenement FROM ECarriere WHERE Matricule = '   813'")["DateEvenement"]).Date);
             Fermer();
             fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
-            Assert.AreEqual(4000m, Convert.ToDecimal(Ligne(Grille(fiche), "Matricule", "   813").Cells["SalaireBase"].Value));
+            grille = Grille(fiche);
+            Assert.AreEqual(4000m, Convert.ToDecimal(Ligne(grille, "Matricule", "   813").Cells["SalaireBase"].Value));
+            // Un second changement, la grille montrant déjà des lignes : même événement, même date.
+            l = Nouvelle(grille);
+            Choisir(grille, l, "Matricule", "   813");
+            Taper(grille, l, "SalaireBase", "4100");
+            Valider(fiche);
+            Assert.AreEqual(2, Convert.ToInt32(Serveur.Scalaire(Gc, "SELECT COUNT(*) FROM ECarriere WHERE Matricule = '   813' AND Evenement = 1 AND DateEvenement = @D", "@D", DateTime.Today)));
         }
 
         [Test]
