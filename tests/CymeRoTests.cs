@@ -108,6 +108,16 @@ namespace GpTests
             return grille.ActiveRow;
         }
 
+        /// <summary>Nouvelle ligne de la grille de Carrière pour ce salarié, salaire tapé, puis Valider.</summary>
+        private static void ChangementSalaire(Form fiche, string matricule, string salaire)
+        {
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            Choisir(grille, l, "Matricule", matricule);
+            Taper(grille, l, "SalaireBase", salaire);
+            Valider(fiche);
+        }
+
         private static DataRow Lire(string sql, params object[] p) { return Serveur.Lire(Gc, sql, p).Rows.Cast<DataRow>().Single(); }
 
         // ---- Personnel : Saisie Standard ----
@@ -241,11 +251,7 @@ namespace GpTests
         {
             FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
             Assert.AreEqual(1, fiche.Carriere);
-            GridBase grille = Grille(fiche);
-            UltraGridRow l = Nouvelle(grille);
-            Choisir(grille, l, "Matricule", "   811");
-            Taper(grille, l, "SalaireBase", "6500");
-            Valider(fiche);
+            ChangementSalaire(fiche, "   811", "6500");
             CollectionAssert.IsEmpty(Ihm.Messages);
             DataRow r = Lire("SELECT * FROM ECarriere WHERE Matricule = '   811' AND Evenement = 1");
             Assert.AreEqual("   C81", r["Categorie"]);
@@ -258,21 +264,13 @@ namespace GpTests
         {
             Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, DateNaissance, DateEmbauche, SalaireBase, TypeSalaireBase, PeriodePaie) VALUES ('   813', 'DRISSI', 'ALI', '1990-01-01', '2020-01-01', 3000, 1, 1)");
             FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
-            GridBase grille = Grille(fiche);
-            UltraGridRow l = Nouvelle(grille);
-            Choisir(grille, l, "Matricule", "   813");
-            Taper(grille, l, "SalaireBase", "4000");
-            Valider(fiche);
+            ChangementSalaire(fiche, "   813", "4000");
             CollectionAssert.IsEmpty(Ihm.Messages);
             Fermer();
             fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
-            grille = Grille(fiche);
-            Assert.AreEqual(4000m, Convert.ToDecimal(Ligne(grille, "Matricule", "   813").Cells["SalaireBase"].Value));
+            Assert.AreEqual(4000m, Convert.ToDecimal(Ligne(Grille(fiche), "Matricule", "   813").Cells["SalaireBase"].Value));
             // Un second changement, la grille montrant déjà des lignes : même événement, même date.
-            l = Nouvelle(grille);
-            Choisir(grille, l, "Matricule", "   813");
-            Taper(grille, l, "SalaireBase", "4100");
-            Valider(fiche);
+            ChangementSalaire(fiche, "   813", "4100");
             Assert.AreEqual(2, Convert.ToInt32(Serveur.Scalaire(Gc, "SELECT COUNT(*) FROM ECarriere WHERE Matricule = '   813' AND Evenement = 1 AND DateEvenement = @D", "@D", DateTime.Today)));
         }
 
