@@ -341,11 +341,11 @@ namespace GpTests
             // Tab dans la liste des rubriques : 999 refusé ; " 0300 " ramené à "300", reconnu.
             ComboBox liste = Ctl<UltraCombo>(fiche, "cmbrubrique");
             liste.Text = "999";
-            Ihm.Frapper(liste, Keys.Tab);
+            Ihm.Touche(liste, Keys.Tab);
             Assert.AreEqual("999 non valide", Ihm.Messages.Single());
             Ihm.FermerMessages();
             liste.Text = " 0300 ";
-            Ihm.Frapper(liste, Keys.Tab);
+            Ihm.Touche(liste, Keys.Tab);
             Assert.AreEqual("300", liste.Text);
             CollectionAssert.IsEmpty(Ihm.Messages);
         }

@@ -177,12 +177,12 @@ namespace GpTests
             UltraCombo debut = Ctl<UltraCombo>(fiche, "MatriculeDebut");
             debut.Focus();
             debut.Value = "999";
-            Ihm.Frapper(debut, Keys.Tab);
+            Ihm.Touche(debut, Keys.Tab);
             Assert.AreEqual("   999non valide", Ihm.Messages.Single());
             Ihm.FermerMessages();
             debut.Focus();
             debut.Value = "0612";
-            Ihm.Frapper(debut, Keys.Tab);
+            Ihm.Touche(debut, Keys.Tab);
             CollectionAssert.IsEmpty(Ihm.Messages);
             Assert.AreEqual("   612", debut.Text);
             Assert.AreSame(Ctl<UltraCombo>(fiche, "MatriculeFin"), fiche.ActiveControl);

@@ -372,7 +372,7 @@ namespace GpTests
             // Matricule fin vidé puis Tab : l'intervalle court jusqu'au dernier matricule, cumuls compris.
             UltraCombo fin = Ctl<UltraCombo>(fiche, "MtrclFin");
             fin.Text = "";
-            Ihm.Frapper(fin, Keys.Tab);
+            Ihm.Touche(fin, Keys.Tab);
             Ctl<UltraCombo>(fiche, "CmbPeriodeDb").Value = 2037021;
             Ihm.Cliquer(fiche, "btnRecherche1");
             var paie = Table(Edition(fiche), "Paie");

@@ -103,7 +103,9 @@ namespace GpTests
             Clic(grille, r.X + r.Width / 2, r.Y + r.Height / 2);
         }
 
-        /// <summary>Touche frappée au clavier : le contrôle qui a le focus dans cible (sinon cible) la reçoit.</summary>
+        /// <summary>Touche frappée au clavier : le contrôle qui a le focus dans cible (sinon cible) la reçoit, triée comme la
+        /// boucle de messages le fait (touche de dialogue ou touche du contrôle) ; sous Xvfb sans gestionnaire de fenêtres,
+        /// aucune fiche n'a le focus clavier.</summary>
         public static void Touche(Control cible, Keys touche)
         {
             Control c = cible;
@@ -111,22 +113,12 @@ namespace GpTests
             if (!c.Focused) c = cible;
             Message m = Message.Create(c.Handle, 0x100, (IntPtr)touche, IntPtr.Zero); // WM_KEYDOWN
             if (!c.PreProcessMessage(ref m)) Recevoir.Invoke(c, new object[] { m });
-            Attendre();
+            Attendre(200);
         }
 
         public static void Saisir(Control fiche, string nom, string texte)
         {
             Controle(fiche, nom).Text = texte;
-        }
-
-        /// <summary>Touche frappée dans le contrôle, triée comme la boucle de messages le fait (touche de dialogue ou
-        /// touche du contrôle) : sous Xvfb sans gestionnaire de fenêtres, aucune fiche n'a le focus clavier.</summary>
-        public static void Frapper(Control controle, Keys touche)
-        {
-            Message m = Message.Create(controle.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)touche, IntPtr.Zero);
-            if (!controle.PreProcessMessage(ref m))
-                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(controle, new object[] { m });
-            Attendre(200);
         }
 
         public static void Cliquer(Control fiche, string nom)
