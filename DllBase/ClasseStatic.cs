@@ -116,7 +116,8 @@ namespace DllBase
             }
         }
 
-        /// <summary>Coche les menus d'après les droits enregistrés de NomUtilisateur : un menu sans droit enregistré n'est pas coché.</summary>
+        /// <summary>Coche les menus d'après les droits enregistrés de NomUtilisateur : un menu sans droit enregistré suit le menu
+        /// qui le contient (un menu principal sans droit n'est pas coché).</summary>
         public static MenuStrip RecupMenuCheck(MenuStrip m)
         {
             System.Collections.Generic.Dictionary<string, bool> droits = new System.Collections.Generic.Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
@@ -132,7 +133,8 @@ namespace DllBase
             Parcourir(m.Items, delegate(ToolStripMenuItem item)
             {
                 bool autorise;
-                item.Checked = droits.TryGetValue(item.Name, out autorise) && autorise;
+                ToolStripMenuItem parent = item.OwnerItem as ToolStripMenuItem;
+                item.Checked = droits.TryGetValue(item.Name, out autorise) ? autorise : parent != null && parent.Checked;
             });
             return m;
         }

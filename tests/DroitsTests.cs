@@ -177,6 +177,7 @@ namespace GpTests
                     Assert.AreEqual(nom == "DEMO" ? 155 : 0, Tous(menus.Items).Count(i => i.Checked), nom);
                 }
                 ((CheckBox)Ihm.Controle(fiche, "Cb0")).Checked = true;
+                ((CheckBox)Ihm.Controle(fiche, "Cb2")).Checked = true;
                 Element(fiche, "pToolStripMenuItem").Checked = false;
                 UltraGrid editions = (UltraGrid)Ihm.Controle(fiche, "GrdDossier");
                 editions.Rows.First(r => Convert.ToString(r.Cells["Libelle"].Value) == "BULLETIN QUABEREX").Cells["Autoriser"].Value = true;
@@ -192,6 +193,9 @@ namespace GpTests
                 Assert.IsTrue(Element(menu, "toolStripMenuItem5").Enabled, "Villes accordé");
                 Assert.IsFalse(Element(menu, "pToolStripMenuItem").Enabled, "Périodes Mensuels retiré");
                 Assert.IsFalse(Element(menu, "mnConsultation").Enabled, "Personnel non coché");
+                // Hors de l'arbre de FrmAutMenu, un élément suit le menu qui le contient.
+                Assert.IsTrue(Element(menu, "consultationParRubriqueToolStripMenuItem").Enabled, "suit Présences");
+                Assert.IsFalse(Element(menu, "mnCarriereSalaire").Enabled, "suit Personnel › GRH");
             }
             finally { menu.Hide(); }
         }

@@ -326,6 +326,17 @@ namespace GpTests
             CollectionAssert.AreEqual(new[] { "Nbr heures ne doit pas dépassé 191", "Nbr jours ne doit pas dépassé 26" }, Ihm.Messages);
             CollectionAssert.AreEqual(new[] { "  Q971|31/03/2068|191|1|CH971|206803" }, Saisies(10010, Id(ex, 3)));
             CollectionAssert.AreEqual(new[] { "  Q971|10/03/2068|26|1|CH971|206803" }, Saisies(10020, Id(ex, 3)));
+            // An existing row keeps the limits, its own key is no duplicate and its date stays.
+            Ihm.FermerMessages();
+            Taper(grille, Ligne(grille, "  Q971"), "NbrUnite", "27");
+            Taper(grille, Ligne(grille, "  Q971"), "NbrUnite", "20");
+            Choisir(fiche, "CmbRubrique", 10010);
+            Taper(grille, Ligne(grille, "  Q971"), "NbrUnite", "200");
+            Taper(grille, Ligne(grille, "  Q971"), "NbrUnite", "180");
+            Ihm.Cliquer(fiche, "btnValider");
+            CollectionAssert.AreEqual(new[] { "Nbr jours ne doit pas dépassé 26", "Nbr heures ne doit pas dépassé 191" }, Ihm.Messages);
+            CollectionAssert.AreEqual(new[] { "  Q971|31/03/2068|180|1|CH971|206803" }, Saisies(10010, Id(ex, 3)));
+            CollectionAssert.AreEqual(new[] { "  Q971|10/03/2068|20|1|CH971|206803" }, Saisies(10020, Id(ex, 3)));
             Ihm.Fermer(fiche);
             // The ceilings are those of ConstanteBase's first row (26 days and 191 hours as shipped).
             Serveur.Executer("Gp0001", "UPDATE ConstanteBase SET HeureMois = 180 WHERE DateApplication = @d", "@d", new DateTime(2000, 1, 1));

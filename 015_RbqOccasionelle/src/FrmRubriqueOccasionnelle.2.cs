@@ -21,7 +21,7 @@ namespace RbqOccasionelle
             System.Data.DataRow Dr;
             string Mat;
             DateTime Ddatoc;
-            if (GridSaisie.ActiveRow.IsAddRow)
+            if (GridSaisie.ActiveRow.IsAddRow || GridSaisie.ActiveCell.Column.Key == "NbrUnite")
             {
                 if (GridSaisie.ActiveCell.Column.Key == "DateOc")
                 {
