@@ -116,6 +116,14 @@ namespace GpTests
             Attendre(200);
         }
 
+        /// <summary>Texte tapé dans la cellule courante de la grille (mise en saisie), puis la touche frappée.</summary>
+        public static void Saisir(DataGridView grille, string texte, Keys touche)
+        {
+            grille.BeginEdit(true);
+            grille.EditingControl.Text = texte;
+            Touche(grille, touche);
+        }
+
         public static void Saisir(Control fiche, string nom, string texte)
         {
             Controle(fiche, nom).Text = texte;

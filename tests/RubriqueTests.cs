@@ -216,6 +216,59 @@ namespace GpTests
             Assert.AreEqual("PRIME DE PANIER", Serveur.Scalaire("Gp0168", "SELECT Libelle FROM Rubrique WHERE Rubrique = 12020"));
         }
 
+        /// <summary>Vue des rubriques fixes d'une société neuve qui a la rubrique 12010.</summary>
+        private FrmRubriqueId VueFixes(string societe)
+        {
+            Societe(societe, null, null, 12010, "PRIME", 1);
+            FrmRubriqueId fiche = Ouvrir<FrmRubriqueId>(societe, "mnImmobilisation", "saisieRéférenceToolStripMenuItem");
+            ((RadioButton)Ihm.Controle(fiche, "radFixe")).Checked = true;
+            Ihm.Attendre();
+            return fiche;
+        }
+
+        [Test]
+        public void Rubriques_LigneNouvelle_QuitteeParFlecheHaut_PlageVerifiee_RienEnregistre()
+        {
+            FrmRubriqueId fiche = VueFixes("0176");
+            GridBase grille = Grille(fiche);
+            Ihm.Clic(grille, ((DataGridView)grille).Rows.Count - 1, "Rubrique");
+            Ihm.Saisir(grille, "13000", Keys.Up);
+            Ihm.Cliquer(fiche, "btnValider1");
+            CollectionAssert.AreEqual(new[] { "Valeur requise :12000 à 12999 pour les Rubriques Fixes" }, Ihm.Messages);
+            Assert.AreEqual(0, Nombre("0176", "SELECT count(*) FROM Rubrique WHERE Rubrique = 13000"));
+        }
+
+        [Test]
+        public void Rubriques_ApresLeChoixDeLaVue_ClicSurLaRubriqueDeLaPremiereLigne_NumeroFige()
+        {
+            FrmRubriqueId fiche = VueFixes("0177");
+            GridBase grille = Grille(fiche);
+            Ihm.Clic(grille, 0, "Rubrique");
+            Assert.AreEqual(12010, grille.ActiveRow.Cells["Rubrique"].Value);
+            Assert.IsFalse(grille.IsCurrentCellInEditMode, "le numéro d'une rubrique enregistrée ne se modifie pas");
+        }
+
+        [Test]
+        public void Rubriques_LignesNouvellesALaSuite_ParTabOuFlecheBas_EnregistreesEnUneFois()
+        {
+            FrmRubriqueId fiche = VueFixes("0178");
+            GridBase grille = Grille(fiche);
+            Ihm.Clic(grille, ((DataGridView)grille).Rows.Count - 1, "Rubrique");
+            Ihm.Saisir(grille, "12020", Keys.Tab);
+            Ihm.Saisir(grille, "PRIME A", Keys.Down);
+            Assert.IsTrue(grille.ActiveRow.IsAddRow && grille.ActiveCell.Column.Key == "Libelle" && grille.ActiveRow.Cells["Rubrique"].Value is DBNull, "Bas donne la ligne nouvelle suivante");
+            grille.ActiveCell = grille.ActiveRow.Cells["Rubrique"];
+            Ihm.Saisir(grille, "12030", Keys.Tab);
+            Ihm.Saisir(grille, "PRIME B", Keys.Tab);
+            while (grille.ActiveRow.Cells["Rubrique"].Value is int) Ihm.Touche(grille, Keys.Tab);
+            Assert.IsTrue(grille.ActiveRow.IsAddRow, "Tab après la dernière cellule donne la ligne nouvelle suivante");
+            Ihm.Cliquer(fiche, "btnValider1");
+            string rappel = "Veuillez vérifier les assiettes qui sont soumise à ce rubrique";
+            CollectionAssert.AreEqual(new[] { rappel, rappel }, Ihm.Messages);
+            CollectionAssert.AreEqual(new[] { "PRIME", "PRIME A", "PRIME B" },
+                Serveur.Lire("Gp0178", "SELECT Libelle FROM Rubrique WHERE Rubrique >= 12000 ORDER BY Rubrique").Rows.Cast<DataRow>().Select(x => x[0]).ToArray());
+        }
+
         [Test]
         public void Rubriques_Standard_SeulLibelleModifiable_RubriquePayee_GainUniteSensVerrouilles()
         {

@@ -205,6 +205,25 @@ namespace GpTests
         }
 
         [Test]
+        public void Villes_CodeNonNumerique_UnMessage_LigneNouvelleResteEnSaisie_PuisEnregistree()
+        {
+            FrmVille fiche = Ouvrir<FrmVille>("toolStripMenuItem5");
+            GridBase grille = Grille(fiche);
+            UltraGridRow nouvelle = Nouvelle(grille);
+            Taper(grille, nouvelle, "Libelle", "AGADIR");
+            grille.ActiveCell = nouvelle.Cells["Ville"];
+            Ihm.Saisir(grille, "x", Keys.Tab);
+            Assert.AreEqual(1, Ihm.Messages.Count, string.Join(" | ", Ihm.Messages));
+            StringAssert.StartsWith("Impossible de mettre à jour la valeur", Ihm.Messages[0]);
+            Assert.IsTrue(grille.IsCurrentCellInEditMode && grille.ActiveRow.IsAddRow && grille.ActiveCell.Column.Key == "Ville");
+            Assert.AreEqual(0, Convert.ToInt32(Serveur.Scalaire("GpCommune", "SELECT count(*) FROM Ville WHERE Libelle = 'AGADIR'")));
+            Ihm.Saisir(grille, "9701", Keys.Tab);
+            Ihm.Cliquer(fiche, "btnVlder");
+            Assert.AreEqual(1, Ihm.Messages.Count);
+            Assert.AreEqual("AGADIR", Serveur.Scalaire("GpCommune", "SELECT Libelle FROM Ville WHERE Ville = 9701"));
+        }
+
+        [Test]
         public void Villes_CodeVideOuEnDouble_Refuse_CodeFigeHorsAjout_VilleAvecChantierNonSupprimee()
         {
             Serveur.Executer("GpCommune", "INSERT INTO Ville (Ville, Libelle) VALUES (9751, 'AGADIR')");
@@ -320,6 +339,7 @@ namespace GpTests
             Taper(grille, type, "TauxRetraiteSalariale", "2");
             Taper(grille, type, "DateDebutApplication", Jour(2026, 6, 1));
             Taper(grille, type, "DateFinApplication", Jour(2026, 1, 1));
+            Taper(grille, type, "DateFinApplication", Jour(2026, 12, 31));
             grille.ActiveRow = lie;
             CollectionAssert.AreEqual(new[] { " Type Retraite 9780 existe déja", "Type Retraite ne doit pas être vide !",
                 "Date Fin doit être supérieur au Date Début !", "Taux doivent être supérieurs à 0 !" }, Ihm.Messages);
