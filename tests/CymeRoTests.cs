@@ -166,6 +166,23 @@ namespace GpTests
             Assert.AreEqual("DateEmbauche", grille.ActiveCell.Column.Key);
         }
 
+        [Test]
+        public void SaisieStandard_MatriculeDejaSaisi_EchapAnnuleLaLigneNouvelle_FermeeSansMessage()
+        {
+            FrmCsPersonnel fiche = Ouvrir<FrmCsPersonnel>(2026, "mnConsultation", "saisieGroupéeToolStripMenuItem");
+            GridBase grille = Grille(fiche);
+            int employes = grille.Rows.Count;
+            UltraGridRow l = Nouvelle(grille);
+            grille.ActiveCell = l.Cells["Matricule"];
+            Ihm.Saisir(grille, "810", Keys.Tab);
+            Ihm.Touche(grille, Keys.Escape);
+            Ihm.Touche(grille, Keys.Escape);
+            Assert.AreEqual(employes, grille.Rows.Count);
+            Ihm.Cliquer(fiche, "btnFermer");
+            CollectionAssert.AreEqual(new[] { "Matricule    810, déja saisie " }, Ihm.Messages);
+            Assert.IsTrue(fiche.IsDisposed, "fiche fermée");
+        }
+
         // ---- Conjoints et enfants (bande fille de la grille du personnel) ----
 
         /// <summary>Bande des conjoints ou des enfants du salarié choisi : la grille qui la montre sous celle du personnel.</summary>
@@ -260,6 +277,18 @@ namespace GpTests
         }
 
         [Test]
+        public void CarriereSalaire_MatriculeTapeDansLaListe_SalarieTape_TypeDeSalaireMontreSonLibelle()
+        {
+            FrmCarriere fiche = Ouvrir<FrmCarriere>(2026, "mnConsultation", "gRHToolStripMenuItem1", "mnCarriere", "mnCarriereSalaire");
+            GridBase grille = Grille(fiche);
+            UltraGridRow l = Nouvelle(grille);
+            grille.ActiveCell = l.Cells["Matricule"];
+            Ihm.Saisir(grille, "812", Keys.Tab);
+            Assert.AreEqual("CHAKIR", l.Cells["Nom"].Value);
+            Assert.AreEqual(" Au Mois", ((DataGridView)grille).Rows[l.Index].Cells["TypeSalaireBase"].FormattedValue);
+        }
+
+        [Test]
         public void CarriereSalaire_SalarieSansClassement_DateDeLEnteteEtRevuALaReouverture()
         {
             Serveur.Executer(Gc, "INSERT INTO Personnel (Matricule, Nom, Prenom, DateNaissance, DateEmbauche, SalaireBase, TypeSalaireBase, PeriodePaie) VALUES ('   813', 'DRISSI', 'ALI', '1990-01-01', '2020-01-01', 3000, 1, 1)");
@@ -351,6 +380,20 @@ namespace GpTests
             Ihm.Attendre();
             object vu = vue.Rows[Ligne(Grille(fiche), "Matricule", "   810").Index].Cells[photo.Index].FormattedValue;
             Assert.AreEqual(0, ((System.Drawing.Bitmap)vu).GetPixel(0, 0).A, "image vide");
+        }
+
+        [Test]
+        public void ConsultationDetaillee_FlecheDeLaBarreHorizontale_AmeneJusquALaDerniereColonne()
+        {
+            FrmPersonne fiche = Ouvrir<FrmPersonne>(2026, "mnConsultation", "consultationToolStripMenuItem6");
+            DataGridView vue = Grille(fiche);
+            HScrollBar barre = vue.Controls.OfType<HScrollBar>().Single();
+            Assert.IsTrue(barre.Visible);
+            for (int i = 0; i < 200 && barre.Value < barre.Maximum - barre.LargeChange + 1; i++) Ihm.Clic(barre, barre.Width - 5, barre.Height / 2);
+            DataGridViewColumn derniere = vue.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Last();
+            System.Drawing.Rectangle r = vue.GetCellDisplayRectangle(derniere.Index, -1, false);
+            VScrollBar verticale = vue.Controls.OfType<VScrollBar>().Single();
+            Assert.That(r.Width == derniere.Width && r.Right <= vue.ClientSize.Width - (verticale.Visible ? verticale.Width : 0), "dernière colonne entière : " + r);
         }
 
         /// <summary>Entre dans le contrôle, y saisit, puis passe au suivant (le contrôle quitté est validé).</summary>

@@ -347,6 +347,22 @@ namespace GpTests
         }
 
         [Test]
+        public void Assiettes_RubriqueSoumise_CaseCochee_UnClicLaRetire()
+        {
+            Societe("0179", null, null, 12001, "PRIME", 1, 12002, "PANIER", 1);
+            Serveur.Executer("Gp0179", "INSERT INTO AssietteRubrique (Assiette, Rubrique) VALUES (200, 12001)");
+            FrmSsAssiette fiche = Ouvrir<FrmSsAssiette>("0179", "toolStripMenuItem2", "mnSaisieAssiette");
+            GridBase grille = Grille(fiche, "ultraGrid2");
+            ((UltraCombo)Ihm.Controle(fiche, "CmbAssiette")).Value = 200;
+            Ihm.Attendre();
+            DataGridViewRow soumise = ((DataGridView)grille).Rows[Ligne(grille, "Rubrique", 12001).Index];
+            Assert.AreEqual(true, soumise.Cells["Soumise"].FormattedValue, "case cochée");
+            Ihm.Clic(grille, soumise.Index, "Soumise");
+            Ihm.Cliquer(fiche, "btnValider1");
+            CollectionAssert.IsEmpty(Liens("0179", 12001));
+        }
+
+        [Test]
         public void Assiettes_Reinitialiser_GainsDans70a550_RetenuesDans520_AutresLiensEffaces()
         {
             Societe("0167", null, null, 11001, "HEURES SUP", 1, 11002, "AVANCE", 2, 11003, "INFO", 3, 12001, "PRIME", 1);

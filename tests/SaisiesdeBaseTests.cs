@@ -77,7 +77,8 @@ namespace GpTests
             grille.ActiveCell = ligne.Cells[colonne];
             grille.PerformAction(UltraGridAction.EnterEditMode);
             ComboBox liste = (ComboBox)grille.EditingControl;
-            liste.SelectedIndex = liste.FindStringExact(texte);
+            int i = liste.FindStringExact(texte);
+            if (i >= 0) liste.SelectedIndex = i; else liste.Text = texte; // un choix vidé, comme au clavier
             DataGridViewColumn derniere = grille.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Last();
             grille.PerformAction(grille.CurrentCell.OwningColumn == derniere ? UltraGridAction.PrevCell : UltraGridAction.NextCell);
             Ihm.Attendre();
@@ -386,6 +387,23 @@ namespace GpTests
             CollectionAssert.IsEmpty(Ihm.Messages);
             DataRow r = Serveur.Lire("Gp0001", "SELECT Libelle, Mutuelle, LibMutuelle, TauxMutuelleSalariale, TauxMutuellePatronale, DateDebutApplication, DateFinApplication FROM TypeMutuelle WHERE TypeMutuelle = 9790").Rows[0];
             CollectionAssert.AreEqual(new object[] { "MUTUELLE FAMILLE", 10310, "MUTUELLE", 2.5m, 0m, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }, r.ItemArray);
+        }
+
+        [Test]
+        public void TypesMutuelles_DeuxTypesDeLaMemeCaisse_LibelleCopiePourChacun()
+        {
+            TypesMutuelles fiche = Ouvrir<TypesMutuelles>("toolStripMenuItem10");
+            GridBase grille = Grille(fiche, "ultraGrid2");
+            foreach (string code in new[] { "9791", "9792" })
+            {
+                UltraGridRow type = Nouvelle(grille);
+                Taper(grille, type, "TypeMutuelle", code);
+                Choisir(grille, type, "Mutuelle", "10310");
+                Taper(grille, type, "TauxMutuelleSalariale", "1");
+                Taper(grille, type, "TauxMutuellePatronale", "1");
+            }
+            Ihm.Cliquer(fiche, "btnValider");
+            CollectionAssert.AreEqual(new[] { "MUTUELLE", "MUTUELLE" }, Serveur.Lire("Gp0001", "SELECT LibMutuelle FROM TypeMutuelle WHERE TypeMutuelle IN (9791, 9792)").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Test]

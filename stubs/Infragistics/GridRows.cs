@@ -172,6 +172,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     object v = Util.ToField(value, p.PropertyType);
                     if (v is DBNull && !(li is DataRowView)) v = null;
+                    if (Grid.IsTemplate(li) && Equals(p.GetValue(li), v)) return; // what the untouched add row holds puts nothing in it
                     p.SetValue(li, v);
                     Grid.CellPushed(this, col);
                     return;

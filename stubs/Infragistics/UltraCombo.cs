@@ -209,6 +209,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>Holds the row of this value (none when no row does) without raising RowSelected.</summary>
+        internal void Take(object value)
+        {
+            binding = true;
+            try { SelectedIndex = IndexOfValue(value); held = SelectedIndex >= 0 ? Value : null; }
+            finally { binding = false; }
+        }
+
         public UltraGridRow SelectedRow
         {
             get => SelectedIndex >= 0 && SelectedIndex < Items.Count ? new UltraGridRow(this, Items[SelectedIndex], SelectedIndex) : null;
@@ -221,7 +229,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            base.OnSelectedIndexChanged(e);
+            // No row chosen: the private list's position stays (Mono's would go back to the first row and choose it again).
+            if (SelectedIndex >= 0 || DataManager == null) base.OnSelectedIndexChanged(e);
             if (!changingList && !binding) held = SelectedIndex >= 0 ? Value : null;
             if (binding || followList) return;
             if (SelectedIndex >= 0) lastValid = Value;
