@@ -356,6 +356,22 @@ namespace GpTests
         }
 
         [Test]
+        public void RubriqueTapeeDansLaListe_ChoisiePourLaSaisie()
+        {
+            const short ex = 2071;
+            Exercice(ex);
+            FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem2");
+            UltraCombo rubrique = C<UltraCombo>(fiche, "CmbRubrique");
+            Choisir(fiche, "CmbRubrique", 10010);
+            rubrique.Focus();
+            // Tapé au clavier : le texte de la zone de saisie de la liste.
+            ((TextBox)typeof(ComboBox).GetProperty("UIATextBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rubrique)).Text = "10020";
+            Ihm.Touche(rubrique, Keys.Tab);
+            Assert.AreEqual("JOURS NORMAUX", Ihm.Controle(fiche, "txtLibelle").Text);
+            Assert.AreEqual(10020, Convert.ToInt32(rubrique.Value));
+        }
+
+        [Test]
         public void SupprimerSelection_SeulesLesLignesCochees()
         {
             const short ex = 2069;

@@ -249,11 +249,22 @@ namespace Infragistics.Win.UltraWinGrid
             if (!binding && SelectedIndex < 0) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Tab reaches KeyDown, where the forms check what was typed; focus then moves on unless a handler stopped it.</summary>
+        /// <summary>Tab reaches KeyDown, where the forms check what was typed (a row it shows chosen first); focus then moves on unless a
+        /// handler stopped it.</summary>
         protected override bool IsInputKey(Keys keyData) => (keyData & ~Keys.Shift) == Keys.Tab || base.IsInputKey(keyData);
+
+        /// <summary>Text typed that a row shows chooses that row once the text is left (Mono's combo chooses only on a pick or
+        /// on Text set by code).</summary>
+        void ChooseTyped()
+        {
+            if (base.DropDownStyle == ComboBoxStyle.DropDownList || (SelectedIndex >= 0 && GetItemText(Items[SelectedIndex]) == Text)) return;
+            int i = FindStringExact(Text);
+            if (i >= 0) SelectedIndex = i;
+        }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Tab) ChooseTyped();
             base.OnKeyDown(e);
             if (e.KeyCode == Keys.Tab && !e.Handled) { e.Handled = true; Parent?.SelectNextControl(this, !e.Shift, true, true, true); }
         }
@@ -269,6 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnValidating(CancelEventArgs e)
         {
+            ChooseTyped();
             if (LimitToList && !string.IsNullOrEmpty(Text) && !IsItemInList())
             {
                 var a = new ValidationErrorEventArgs(Text, lastValid);
