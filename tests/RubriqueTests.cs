@@ -148,10 +148,8 @@ namespace GpTests
         [Test]
         public void Rubriques_PlageDeLaVue_Refus_TypeEtAssiettesDUneRetenueOccasionnelle()
         {
-            Societe("0162", null, null);
-            FrmRubriqueId fiche = Ouvrir<FrmRubriqueId>("0162", "mnImmobilisation", "saisieRéférenceToolStripMenuItem");
+            FrmRubriqueId fiche = VueFixes("0162");
             GridBase grille = Grille(fiche);
-            ((RadioButton)Ihm.Controle(fiche, "radFixe")).Checked = true;
             grille.PerformAction(UltraGridAction.AddNewRow);
             Taper(grille, grille.ActiveRow, "Rubrique", "11500");
             ((RadioButton)Ihm.Controle(fiche, "radoccation")).Checked = true;
@@ -197,11 +195,8 @@ namespace GpTests
         [Test]
         public void Rubriques_VueFixesVide_ClicPuisClavier_PremiereRubriqueEnregistree()
         {
-            Societe("0168", null, null);
-            FrmRubriqueId fiche = Ouvrir<FrmRubriqueId>("0168", "mnImmobilisation", "saisieRéférenceToolStripMenuItem");
+            FrmRubriqueId fiche = VueFixes("0168");
             GridBase grille = Grille(fiche);
-            ((RadioButton)Ihm.Controle(fiche, "radFixe")).Checked = true;
-            Ihm.Attendre();
             Ihm.Clic(grille, grille.Width / 2, grille.Height - 20);
             Ihm.Clic(grille, 0, "Rubrique");
             Assert.IsTrue(grille.ActiveRow?.IsAddRow == true, "un clic dans la grille vide donne la ligne nouvelle");
@@ -216,10 +211,10 @@ namespace GpTests
             Assert.AreEqual("PRIME DE PANIER", Serveur.Scalaire("Gp0168", "SELECT Libelle FROM Rubrique WHERE Rubrique = 12020"));
         }
 
-        /// <summary>Vue des rubriques fixes d'une société neuve qui a la rubrique 12010.</summary>
-        private FrmRubriqueId VueFixes(string societe)
+        /// <summary>Vue des rubriques fixes d'une société neuve qui a ces rubriques (comme pour Societe).</summary>
+        private FrmRubriqueId VueFixes(string societe, params object[] rubriques)
         {
-            Societe(societe, null, null, 12010, "PRIME", 1);
+            Societe(societe, null, null, rubriques);
             FrmRubriqueId fiche = Ouvrir<FrmRubriqueId>(societe, "mnImmobilisation", "saisieRéférenceToolStripMenuItem");
             ((RadioButton)Ihm.Controle(fiche, "radFixe")).Checked = true;
             Ihm.Attendre();
@@ -229,7 +224,7 @@ namespace GpTests
         [Test]
         public void Rubriques_LigneNouvelle_QuitteeParFlecheHaut_PlageVerifiee_RienEnregistre()
         {
-            FrmRubriqueId fiche = VueFixes("0176");
+            FrmRubriqueId fiche = VueFixes("0176", 12010, "PRIME", 1);
             GridBase grille = Grille(fiche);
             Ihm.Clic(grille, ((DataGridView)grille).Rows.Count - 1, "Rubrique");
             Ihm.Saisir(grille, "13000", Keys.Up);
@@ -241,7 +236,7 @@ namespace GpTests
         [Test]
         public void Rubriques_ApresLeChoixDeLaVue_ClicSurLaRubriqueDeLaPremiereLigne_NumeroFige()
         {
-            FrmRubriqueId fiche = VueFixes("0177");
+            FrmRubriqueId fiche = VueFixes("0177", 12010, "PRIME", 1);
             GridBase grille = Grille(fiche);
             Ihm.Clic(grille, 0, "Rubrique");
             Assert.AreEqual(12010, grille.ActiveRow.Cells["Rubrique"].Value);
@@ -251,7 +246,7 @@ namespace GpTests
         [Test]
         public void Rubriques_LignesNouvellesALaSuite_ParTabOuFlecheBas_EnregistreesEnUneFois()
         {
-            FrmRubriqueId fiche = VueFixes("0178");
+            FrmRubriqueId fiche = VueFixes("0178", 12010, "PRIME", 1);
             GridBase grille = Grille(fiche);
             Ihm.Clic(grille, ((DataGridView)grille).Rows.Count - 1, "Rubrique");
             Ihm.Saisir(grille, "12020", Keys.Tab);

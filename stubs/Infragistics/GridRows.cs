@@ -55,6 +55,16 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal static string ToText(object value) => value == null || value is DBNull ? "" : Convert.ToString(value);
+
+        /// <summary>The text the column's list (value list or combo editor) shows for this value; null when the column has none.</summary>
+        internal static string ListText(UltraGridColumn col, object value)
+        {
+            int i = col.ValueList?.FindIndex(value) ?? -1;
+            if (i >= 0) return col.ValueList.ValueListItems[i].ToString();
+            if (col.EditorComponent is UltraCombo uc) return uc.TextOf(value);
+            if (col.EditorComponent is UltraWinEditors.UltraComboEditor ue) return ue.TextOf(value);
+            return null;
+        }
     }
 
     /// <summary>A row of a grid (over a DataGridView row) or of a combo's list (over a list item).</summary>
@@ -187,10 +197,8 @@ namespace Infragistics.Win.UltraWinGrid
             var c = GridRow == null ? null : Grid.CellOf(this, col);
             if (c != null && c.IsInEditMode) return Util.ToText(c.EditedFormattedValue);
             object v = GetValue(col);
-            int i = col.ValueList?.FindIndex(v) ?? -1;
-            if (i >= 0) return col.ValueList.ValueListItems[i].ToString();
-            if (col.EditorComponent is UltraCombo uc) return uc.TextOf(v);
-            if (col.EditorComponent is UltraWinEditors.UltraComboEditor ue) return ue.TextOf(v);
+            string text = Util.ListText(col, v);
+            if (text != null) return text;
             if (c == null || v is DBNull) return Util.ToText(v);
             try { return Util.ToText(c.FormattedValue); } catch (Exception) { return Util.ToText(v); }
         }
