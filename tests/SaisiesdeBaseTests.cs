@@ -225,6 +225,24 @@ namespace GpTests
         }
 
         [Test]
+        public void Villes_EchapEnSaisiePuisEchap_LigneNouvelleAnnulee_ValiderSansErreur()
+        {
+            FrmVille fiche = Ouvrir<FrmVille>("toolStripMenuItem5");
+            GridBase grille = Grille(fiche);
+            int villes = grille.Rows.Count;
+            UltraGridRow nouvelle = Nouvelle(grille);
+            Taper(grille, nouvelle, "Libelle", "TAZA");
+            grille.ActiveCell = nouvelle.Cells["Ville"];
+            Ihm.Saisir(grille, "5", Keys.Escape);
+            Assert.IsTrue(grille.ContainsFocus && !grille.IsCurrentCellInEditMode && grille.ActiveCell.Column.Key == "Ville");
+            Ihm.Touche(grille, Keys.Escape);
+            Assert.AreEqual(villes, grille.Rows.Count);
+            Ihm.Cliquer(fiche, "btnVlder");
+            CollectionAssert.IsEmpty(Ihm.Messages);
+            Assert.AreEqual(0, Convert.ToInt32(Serveur.Scalaire("GpCommune", "SELECT count(*) FROM Ville WHERE Libelle = 'TAZA'")));
+        }
+
+        [Test]
         public void Villes_CodeVideOuEnDouble_Refuse_CodeFigeHorsAjout_VilleAvecChantierNonSupprimee()
         {
             Serveur.Executer("GpCommune", "INSERT INTO Ville (Ville, Libelle) VALUES (9751, 'AGADIR')");
