@@ -23,6 +23,7 @@ namespace CrystalDecisions.Windows.Forms
         {
             barre.Items.Add(exporter);
             exporter.Click += delegate { Exporter(); };
+            page.MouseDown += delegate { page.Focus(); }; // the wheel goes to the focused control (Mono): a click on the page takes it
             Controls.Add(page);
             Controls.Add(barre);
         }
@@ -69,12 +70,15 @@ namespace CrystalDecisions.Windows.Forms
                 for (int i = liste.Count - 1; i >= 0; i--) page.Controls.Add(liste[i]);
             }
             page.ResumeLayout();
+            page.PerformLayout(); // Mono sizes the scrolled page before docking its rows: once more, from where they now stand
         }
 
         static Label Titre(string texte, float taille)
         {
-            return new Label { Text = texte, Dock = DockStyle.Top, AutoSize = false, Height = (int)(taille * 2.4f),
+            Label l = new Label { Text = texte, Dock = DockStyle.Top, AutoSize = false, Height = (int)(taille * 2.4f),
                 TextAlign = ContentAlignment.BottomLeft, Font = new Font(FontFamily.GenericSansSerif, taille, taille > 9f ? FontStyle.Bold : FontStyle.Regular) };
+            l.MouseDown += delegate { l.Parent?.Focus(); };
+            return l;
         }
 
         static DataGridView Grille(DataTable t)
