@@ -148,6 +148,10 @@ namespace Conge
                 this.ultraGrid1.DisplayLayout.Bands[0].Columns["Exercice"].DefaultCellValue = e.Row.Cells["Exercice"].Value;
                 this.ultraGrid1.Enabled = true;
             }
+            else
+            {
+                return;
+            }
             if (this.rdMsl.Checked)
             {
                 this.congeDroitTableAdapter.Fill(this.dsCongeDroit1.CongeDroit, Convert.ToInt16(this.cmbExerc.ActiveRow.Cells["Exercice"].Value), "1");
@@ -238,7 +242,7 @@ namespace Conge
 
         private void ultraGrid1_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((this.ultraGrid1.ActiveRow.IsAddRow && (this.ultraGrid1.ActiveCell.Column.Key == "Matricule")) && (e.KeyCode == Keys.Tab))
+            if ((this.ultraGrid1.ActiveRow != null) && (this.ultraGrid1.ActiveCell != null) && (this.ultraGrid1.ActiveRow.IsAddRow && (this.ultraGrid1.ActiveCell.Column.Key == "Matricule")) && (e.KeyCode == Keys.Tab))
             {
                 UltraGridCell activeCell = this.ultraGrid1.ActiveCell;
                 // Tab can leave the cell through a different path, so the same padding is applied
