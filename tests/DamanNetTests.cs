@@ -241,10 +241,11 @@ namespace GpTests
                 "0000000700000", "000600000", "  ", "0000000000413300028", Blancs(104) }, Decouper(l[3], b02));
             CollectionAssert.AreEqual(new[] { "B02", Affilie, "204102", "413000003", Champ("CHAOUI ALI", 60), "01", "000150", "000050", "000100", "000000", "00",
                 "0000000000000", "000000000", "SO", "0000000000413000004", Blancs(104) }, Decouper(l[4], b02));
-            // B03 : nombre de salariés, N° d'assurés, jours, salaires réel et plafonné et total de contrôle des B02.
+            // B03 : nombre de salariés, totaux des B02 (enfants, allocations à payer, à déduire, nettes, N° d'assurés, à reverser, jours,
+            // salaires réel et plafonné) et total de contrôle.
             string[] t = Decouper(l[5], 3, 7, 6, 6, 6, 12, 12, 12, 15, 12, 6, 15, 13, 19, 116);
-            CollectionAssert.AreEqual(new[] { "B03", Affilie, "204102", "000003", "000001236000006", "000052", "000000001000050", "0000000900050", "0000000001237900159" },
-                new[] { t[0], t[1], t[2], t[3], t[8], t[10], t[11], t[12], t[13] });
+            CollectionAssert.AreEqual(new[] { "B03", Affilie, "204102", "000003", "000003", "000000000450", "000000000050", "000000000400", "000001236000006",
+                "000000000000", "000052", "000000001000050", "0000000900050", "0000000001237900159", Blancs(116) }, t);
             CollectionAssert.AreEqual(new[] { "B04", Affilie, "204102", "414000004", Champ("DAOUDI OMAR", 60), "AB4140  ", "13", "0000000250000", "000250000", "0000000000414500017", Blancs(124) },
                 Decouper(l[6], 3, 7, 6, 9, 60, 8, 2, 13, 9, 19, 124));
             int[] b05 = { 3, 7, 6, 6, 15, 6, 15, 13, 19, 170 };

@@ -232,6 +232,11 @@ namespace DamanNet
                 TotSalarie += SalaireReel;
                 TotSalarieP += SalairePlafonne;
                 TotHash += HashTotal;
+                NbTSalFil += rowDec.Enfants;
+                TotHashT += rowDec.AFAPayer;
+                TotJournT += rowDec.AFADeduire;
+                TotSalarieT += rowDec.AFNetAPayer;
+                tr += rowDec.AFAReverser;
             }
             // The B03 record writes the employee totals collected in the loop above.
             strligne = "B03" + str + cmbPeriode.Value.ToString().Trim().PadLeft(6, '0');
@@ -251,6 +256,7 @@ namespace DamanNet
 
             // Totaux
             long TotNumAssureTET = 0, TotSalarieTET = 0;
+            TotJournT = 0;
             foreach (dsControleEmission.BEntrantRow rowDec in dsControleEmission1.BEntrant.Rows)
             {
                 long SalaireReel = Convert.ToInt64(rowDec.SalaireReel * 100);
