@@ -42,6 +42,12 @@ namespace EditionGRH
                dsFraisMedicaux.DossierFrMedicaux.DateEditionColumn.DefaultValue=DBNull.Value;
            
 
+            if (MatriculeDebut.Value == null || MatriculeFin.Value == null)
+            {
+                MessageBox.Show("Matricule non valide", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
             // The range is inclusive of both combo values, compared as stored padded strings.
             this.dossierFrMedicauxTableAdapter.Fill(dsFraisMedicaux.DossierFrMedicaux, MatriculeDebut.Value.ToString(), MatriculeFin.Value.ToString());
 
