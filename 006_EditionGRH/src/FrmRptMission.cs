@@ -44,7 +44,7 @@ namespace EditionGRH
             // The date default must be set before Fill, because new rows pick up
             // DateEditionColumn.DefaultValue only when they are added. An unticked box stores
             // DBNull, so no print date reaches the report.
-            this.eCarriereTableAdapter.Fill(this.dsMission.ECarriere, MatriculeDebut.Value.ToString(), MatriculeFin.Value.ToString());
+            this.eCarriereTableAdapter.Fill(this.dsMission.ECarriere, Convert.ToString(MatriculeDebut.Value), Convert.ToString(MatriculeFin.Value));
             RptMission Ets = new RptMission();
             Ets.SetDataSource(dsMission);
             crystalReportViewer1.ReportSource = Ets;
