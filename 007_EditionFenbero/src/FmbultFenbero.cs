@@ -65,6 +65,24 @@ namespace EditionFenbero
             this.InitializeComponent();
         }
 
+        private PaperSize FindPaperSize(string name, PaperSize fallback)
+        {
+            // Mono gives no paper list for a printer without a driver description.
+            PrinterSettings.PaperSizeCollection sizes = new PrinterSettings().PaperSizes;
+            if (sizes == null)
+            {
+                return fallback;
+            }
+            foreach (PaperSize p in sizes)
+            {
+                if (p.PaperName == name)
+                {
+                    return p;
+                }
+            }
+            return fallback;
+        }
+
         private void btnRecherche1_Click(object sender, EventArgs e)
         {
             // The default must be set before Fill, so every Paie row loaded next picks up the
@@ -95,11 +113,11 @@ namespace EditionFenbero
                 RptBult c;
                 c = new RptBult();
 
-                // The paper size is registered on the default printer before a PaperSize is built
-                // with the same name. The width and height match: 214 and 202 in the call, 0xd6
-                // and 0xca here.
+                // The paper size is registered on the default printer before the PaperSize with
+                // the same name is taken from its forms. The width and height match: 214 and 202
+                // in the call, 0xd6 and 0xca here.
                 CustomPrintForm.AddCustomPaperSizeToDefaultPrinter("BulletinFENBERO", 214f, 202f);
-                PaperSize size = new PaperSize("BulletinFENBERO", 0xd6, 0xca);
+                PaperSize size = this.FindPaperSize("BulletinFENBERO", new PaperSize("BulletinFENBERO", 0xd6, 0xca));
                 PageSettings settings = new PageSettings();
                 settings.PaperSize = size;
                 // The RawKind value is passed straight into the Crystal enum, so the report only
@@ -132,7 +150,7 @@ namespace EditionFenbero
                 if( ClasseStatic.NomClient == "VALNETO")
                 {
                     CustomPrintForm.AddCustomPaperSizeToDefaultPrinter("BulletinVALNETO", 214f, 203f);
-                    PaperSize size = new PaperSize("BulletinVALNETO", 0xd6, 0xcb);
+                    PaperSize size = this.FindPaperSize("BulletinVALNETO", new PaperSize("BulletinVALNETO", 0xd6, 0xcb));
                     PageSettings settings = new PageSettings();
                     settings.PaperSize = size;
                     valneto.PrintOptions.PaperSize = (CrystalDecisions.Shared.PaperSize)((short)settings.PaperSize.RawKind);
@@ -140,7 +158,7 @@ namespace EditionFenbero
                 else
                 {
                      CustomPrintForm.AddCustomPaperSizeToDefaultPrinter("BulletinELTAVAN", 214f, 203f);
-                     PaperSize size = new PaperSize("BulletinELTAVAN", 0xd6, 0xcb);
+                     PaperSize size = this.FindPaperSize("BulletinELTAVAN", new PaperSize("BulletinELTAVAN", 0xd6, 0xcb));
                      PageSettings settings = new PageSettings();
                      settings.PaperSize = size;
                      valneto.PrintOptions.PaperSize = (CrystalDecisions.Shared.PaperSize)((short)settings.PaperSize.RawKind);
@@ -761,7 +779,7 @@ namespace EditionFenbero
         /// </summary>
         private void RempCumul()
         {
-            this.cumulPaieTableAdapter.Fill(this.dsBul.CumulPaie, this.CmbMatrcl.Text, this.mtrclFn.Text, Convert.ToInt32(this.CmbPeriodeDb.Value), new short?(ClasseStatic.Exercice));
+            this.cumulPaieTableAdapter.Fill(this.dsBul.CumulPaie, this.CmbMatrcl.Text, this.MtrclFin.Text, Convert.ToInt32(this.CmbPeriodeDb.Value), new short?(ClasseStatic.Exercice));
             // Days worked are looked up by matricule only. Cumulative totals are looked up by
             // matricule and pay item.
             this.dureePeriodeTableAdapter.Fill(this.dsBul.DureePeriode, Convert.ToInt32(this.CmbPeriodeDb.Value), new short?(ClasseStatic.Exercice));
