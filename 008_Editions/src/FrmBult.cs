@@ -179,14 +179,14 @@ namespace Editions
         /// </summary>
         void RempCumul()
         {
-            // The end of the range comes from mtrclFn, the name box filled when a row is picked in
-            // MtrclFin, not from MtrclFin.Text as in the Paie fill.
-            cumulPaieTableAdapter.Fill(DsBul1.CumulPaie, CmbMatrcl.Text, mtrclFn.Text, Convert.ToInt32(CmbPeriodeDb.Value), DllBase.ClasseStatic.Exercice);
+            // The end of the range comes from MtrclFin.Text, the same employee number bound as in
+            // the Paie fill.
+            cumulPaieTableAdapter.Fill(DsBul1.CumulPaie, CmbMatrcl.Text, MtrclFin.Text, Convert.ToInt32(CmbPeriodeDb.Value), DllBase.ClasseStatic.Exercice);
             dureePeriodeTableAdapter.Fill(DsBul1.DureePeriode, Convert.ToInt32(CmbPeriodeDb.Value), DllBase.ClasseStatic.Exercice);
             if (radMsl.Checked)
-                retraiteTableAdapter.Fill(DsBul1.Retraite, CmbMatrcl.Text, mtrclFn.Text, Convert.ToInt32(CmbPeriodeDb.Value), 1);
+                retraiteTableAdapter.Fill(DsBul1.Retraite, CmbMatrcl.Text, MtrclFin.Text, Convert.ToInt32(CmbPeriodeDb.Value), 1);
             else
-                retraiteTableAdapter.Fill(DsBul1.Retraite, CmbMatrcl.Text, mtrclFn.Text, Convert.ToInt32(CmbPeriodeDb.Value), 2);
+                retraiteTableAdapter.Fill(DsBul1.Retraite, CmbMatrcl.Text, MtrclFin.Text, Convert.ToInt32(CmbPeriodeDb.Value), 2);
             
             foreach (DsBul.PaieRow r in DsBul1.Paie.Rows)
             {
