@@ -62,6 +62,10 @@ namespace Editions
                     // Rejects a new row whose column pair is already a key in the loaded table.
                     // The empty checks above must come first, because an empty cell cannot be
                     // converted to a byte.
+                    if (Convert.ToString(ultraGrid1.ActiveRow.Cells["ColonneReceptrice"].Value) == "")
+                    {
+                        return;
+                    }
                     DataRow ligneExistante = this.colonne9421._Colonne9421.FindByColonneReceptriceColonneEmettrice(Convert.ToByte(ultraGrid1.ActiveRow.Cells["ColonneReceptrice"].Value), Convert.ToByte(ultraGrid1.ActiveCell.Value));
                     if (ligneExistante != null)
                     {
