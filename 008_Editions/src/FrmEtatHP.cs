@@ -51,6 +51,8 @@ namespace Editions
                 dSEtatPH.CNSS.DateEditionColumn.DefaultValue = txtDateEdition.Value;
             else
                 dSEtatPH.CNSS.DateEditionColumn.DefaultValue = DBNull.Value;
+            if (CmbPeriodeDb.ActiveRow == null)
+                return;
             // The last argument (1 monthly, 2 other) must match the staff type used to fill
             // Personnel and the period list in radMsl_CheckedChanged.
             if (radMsl.Checked)
