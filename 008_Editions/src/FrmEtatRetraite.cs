@@ -90,8 +90,11 @@ namespace Editions
         private void btnRecherche3_Click(object sender, EventArgs e)
         {
             dsEtatRetraite.RetraiteMatricule.Clear();
+            sdata = null;
             // The connection is opened by hand here and closed again right after the fill.
             GcConnection.Open();
+            try
+            {
             string af;
             // The eight queries differ only in the IdPeriodePaie range and the n.PeriodePaie
             // filter. Any change to the column list or joins must be copied into all eight.
@@ -185,12 +188,18 @@ namespace Editions
             // One parameter serves both the pay heading filter (p.rubrique) and the scheme filter
             // (t.retraite). A scheme is therefore matched to the pay heading that carries the same
             // code. With no scheme chosen, the null becomes DBNull.
+            if (sdata == null)
+                return;
             sdata.SelectCommand.Parameters.AddWithValue("@Retraite", Cmbretraite.Value ?? DBNull.Value);
             dst = new DataSet();
             // The table name must stay "RetraiteMatricule", because the report's data source is
             // taken by that name on the next lines.
             sdata.Fill(dst, "RetraiteMatricule");
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
             RptEtatRetraite rb = new RptEtatRetraite();
             rb.SetDataSource(dst.Tables["RetraiteMatricule"]);
             // Parameter 0 is the edition date. When "Visible" is unchecked, an empty string is
