@@ -77,6 +77,11 @@ namespace Editions
         private void btnRecherche1_Click(object sender, EventArgs e)
         {
             DsPresence.RubriqueOccasionnelle.Clear();
+            if (CmbMatriculeD.ActiveRow == null || CmbMatriculeF.ActiveRow == null || CmbPeriodeD.ActiveRow == null || CmbPeriodeF.ActiveRow == null)
+            {
+                System.Windows.Forms.MessageBox.Show("Veuillez choisir les matricules et les périodes ", "Erreur", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
+            }
             if (checkBox2.Checked == true)
             {
                 // The print date reaches the report through the column default, so it must be set
@@ -132,10 +137,10 @@ namespace Editions
         private void CmbMatriculeF_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (CmbMatriculeF.Text == "") CmbMatriculeF.Text = "";
-            // Ordinal string comparison of the displayed text, so "9" sorts after "10"; the check
-            // only holds when matricules share the same width. An empty end value always fails
+            // Numeric matricules are compared as numbers, others by string comparison of the
+            // displayed text. An empty end value always fails
             // unless the start is empty too.
-            if (String.Compare(CmbMatriculeD.Text, CmbMatriculeF.Text) <= 0) { }
+            if (CompareMatricule(CmbMatriculeD.Text, CmbMatriculeF.Text) <= 0) { }
             else
             {
                 System.Windows.Forms.MessageBox.Show("Matricule Fin doit être supérieur au Matricule Début ", "Erreur", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
@@ -144,12 +149,19 @@ namespace Editions
             }
         }
 
+        private static int CompareMatricule(string a, string b)
+        {
+            long x, y;
+            if (long.TryParse(a, out x) && long.TryParse(b, out y)) return x.CompareTo(y);
+            return String.Compare(a, b);
+        }
+
         private void CmbPeriodeF_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (CmbPeriodeF.Text == "") CmbPeriodeF.Text = "";
-            // Compares the displayed Periode text, not IdPeriodePaie, so the order checked here
-            // can differ from the id range sent to the report query.
-            if (String.Compare(CmbPeriodeD.Text, CmbPeriodeF.Text) <= 0) { }
+            // Compares the IdPeriodePaie of the selected rows, the same ids sent to the report
+            // query; without a selected row the displayed text is compared.
+            if ((CmbPeriodeD.ActiveRow == null || CmbPeriodeF.ActiveRow == null) ? String.Compare(CmbPeriodeD.Text, CmbPeriodeF.Text) <= 0 : Convert.ToInt32(CmbPeriodeD.ActiveRow.Cells["IdPeriodePaie"].Value) <= Convert.ToInt32(CmbPeriodeF.ActiveRow.Cells["IdPeriodePaie"].Value)) { }
             else
             {
                 System.Windows.Forms.MessageBox.Show("Période Fin doit être supérieur au Période Début ", "Erreur", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
