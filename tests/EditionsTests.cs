@@ -318,7 +318,7 @@ namespace GpTests
         {
             // Chaque client n'ouvre que ses codes ; un modèle client absent du dépôt ouvre le bulletin FrmBult ;
             // STANDARD lance tous les aiguillages.
-            foreach (object[] cas in new[] { new object[] { "BELVOTRA", 4, typeof(Editions.FrmBult) }, new object[] { "FENBERO", 10, null },
+            foreach (object[] cas in new[] { new object[] { "BELVOTRA", 4, typeof(Editions.FrmBult) }, new object[] { "PELVADEX", 5, typeof(Editions.FrmBult) }, new object[] { "FENBERO", 10, null },
                                              new object[] { "STANDARD", 13, typeof(EditionFenbero.FmbultFenbero) }, new object[] { "STANDARD", 10, typeof(Editions.FrmBult) } })
             {
                 var fiche = OuvrirPour<Editions.FrmSelectionEditionPerso>((string)cas[0], "Admin", "personnaliséToolStripMenuItem");

@@ -69,7 +69,7 @@ namespace Editions
 
             if ((NomClient == "IXTANOR") || (Standard)) DemarerEditionBELVOTRA(CodeParam);
 
-            if ((NomClient == "PELVADEX") || (Standard)) DemarerEditionBELVOTRA(CodeParam);
+            if ((NomClient == "PELVADEX") || (Standard)) DemarerEditionELRIVIA(CodeParam);
 
             if ((NomClient == "QUALAVO") || (Standard)) DemarerEditionQUALAVO(CodeParam);
 
