@@ -84,7 +84,7 @@ namespace Editions
                     // means the pair already exists locally; rows saved by others since Load are
                     // not seen. Convert.ToByte throws if the value is outside 0..255, though the
                     // column's spin editor limits it to 1..11.
-                    dr = dsAfectRubrique9421.Rubrique9421.FindByRubriqueColonne(Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Rubrique"].Value), Convert.ToByte(ultraGrid1.ActiveCell.Value));
+                    dr = ultraGrid1.ActiveRow.Cells["Rubrique"].Value == DBNull.Value ? null : dsAfectRubrique9421.Rubrique9421.FindByRubriqueColonne(Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Rubrique"].Value), Convert.ToByte(ultraGrid1.ActiveCell.Value));
                     if (dr != null)
                     {
                         MessageBox.Show("Rubrique " + ultraGrid1.ActiveRow.Cells["Rubrique"].Text + " Colonne " + ultraGrid1.ActiveCell.Text + " déja saisie", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
