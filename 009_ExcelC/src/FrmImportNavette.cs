@@ -88,6 +88,12 @@ namespace ExcelC
 
         private void btnValider_Click(object sender, EventArgs e)
         {
+            if (CmbPeriode.ActiveRow == null)
+            {
+                MessageBox.Show("Veuillez choisir une période", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
             //Recuperer le Nbr des Colonnes dans le fichier excel
             int nbrCol;
             // Count - 1 leaves out the last column, which Load appends as "MatriculeInexistant";
@@ -121,9 +127,10 @@ namespace ExcelC
 
                 string Titre;
                 Titre = cs.MovementRecords.Tables[0].Columns[i].ToString();
+                int rub;
                 //Les  Rubriques valides 10010,10020(Heures Sup-Prestations) et   10030(Indendite de Transport) >
                 //                       11000,11001 à ... 11999 (Occasionnelles)
-                if ((Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10010 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10030 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10030 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) < 11000) | Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 11999 | Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) < 10010)
+                if (!int.TryParse(Titre, out rub) || ((Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10010 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10030 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10030 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) < 11000) | Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 11999 | Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) < 10010))
                 {
                     MessageBox.Show("Le Titre de Colonne " + cs.MovementRecords.Tables[0].Columns[i].ToString() + " Invalid (les titres entre 10010 et 10030 ou 11000 et 11999)", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ultraGrid1.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
@@ -152,13 +159,17 @@ namespace ExcelC
                         // of 50 employees with 4 filled pay items opens it 200 times. Each delete
                         // and insert pair runs without a transaction, so a failure between them
                         // leaves that pay item deleted.
+                        // A comma is swapped for a dot and the text is parsed with the invariant
+                        // culture, so "2,5" and "2.5" both give 2.5 whatever the machine's
+                        // regional settings.
+                        double nbrUnite = Convert.ToDouble(row.Cells[cs.MovementRecords.Tables[0].Columns[i].ToString()].Value.ToString().Replace(',', '.'), CultureInfo.InvariantCulture);
                         GcConnection.Open();
                         // Deleting the existing entry for the same period, employee and pay item
                         // first makes a re-import replace earlier values instead of being skipped
                         // by the NOT IN guard of the insert.
                         SqlCommand sda = new SqlCommand(@"delete  RubriqueOccasionnelle where idperiodepaie=@IdPeriodePaie and matricule=@Matricule and rubrique=@Rubrique", GcConnection);
-                        // CmbPeriode.ActiveRow must be set before Valider is pressed; with no
-                        // period chosen this throws.
+                        // CmbPeriode.ActiveRow is checked at the start of the handler, so a
+                        // period is chosen here.
                         sda.Parameters.AddWithValue("@IdPeriodePaie", CmbPeriode.ActiveRow.Cells["IdPeriodePaie"].Value);
                         // Employee numbers are right-aligned to six characters with leading
                         // spaces, as in select(), so the spreadsheet text matches the stored key;
@@ -175,10 +186,7 @@ namespace ExcelC
                         makeComde.Parameters.AddWithValue("@Matricule", row.Cells["Matricule"].Text.PadLeft(6));
                         makeComde.Parameters.AddWithValue("@Rubrique", Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()));
                         makeComde.Parameters.AddWithValue("@DateOc", CmbPeriode.ActiveRow.Cells["DateFin"].Value);
-                        // A comma is swapped for a dot and the text is parsed with the invariant
-                        // culture, so "2,5" and "2.5" both give 2.5 whatever the machine's
-                        // regional settings.
-                        makeComde.Parameters.AddWithValue("@NbrUnite", Convert.ToDouble(row.Cells[cs.MovementRecords.Tables[0].Columns[i].ToString()].Value.ToString().Replace(',', '.'), CultureInfo.InvariantCulture));
+                        makeComde.Parameters.AddWithValue("@NbrUnite", nbrUnite);
                         makeComde.Parameters.AddWithValue("@IdPeriodeDeclaration", CmbPeriode.ActiveRow.Cells["IdPeriodeDeclaration"].Value);
                         makeComde.Parameters.AddWithValue("@IdPeriodePaie", CmbPeriode.ActiveRow.Cells["IdPeriodePaie"].Value);
 
