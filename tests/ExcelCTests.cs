@@ -314,6 +314,8 @@ namespace GpTests
             CollectionAssert.AreEqual(new[] { "   952|" + jour.ToShortDateString() }, Grille(fiche, "gridBase1").Rows.Select(r => r.Cells["Matricule"].Text + "|" + Convert.ToDateTime(r.Cells["DateOc"].Value).ToShortDateString()).ToArray());
             Ihm.Cliquer(fiche, "btnValider1");
             CollectionAssert.AreEqual(new[] { " Intégration terminée   avec succès" }, Ihm.Messages);
+            // Valider une seconde fois n'écrit rien de plus.
+            Ihm.Cliquer(fiche, "btnValider1");
             string p = Annee + "03";
             CollectionAssert.AreEqual(new[] { "10010|8|" + p + "|" + p + "1", "10011|2|" + p + "|" + p + "1", "10013|1.5|" + p + "|" + p + "1" }, Heures("   952", jour));
             CollectionAssert.IsEmpty(Heures("   952", new DateTime(Annee - 1, 12, 31)), "autre exercice");

@@ -5,6 +5,7 @@ using DllBase;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
+using System.Globalization;
 using Infragistics.Win.UltraWinGrid;
 using ExcelC.DsImportPresenceTableAdapters;
 namespace ExcelC
@@ -48,6 +49,7 @@ namespace ExcelC
             // Earlier results are cleared first, so pressing refresh again never adds the same
             // lines twice.
             dsImportPresence.RubriqueOccasionnelle.Clear();
+            btnValider1.Enabled = true;
             string strconn;
 
             // The workbook path is fixed, and the sheet must be named Feuil1 with the seven column
@@ -206,36 +208,33 @@ namespace ExcelC
                 // were not found. Only non-zero hours are written, one pay-item row each.
                 if (!rw1.Existee)
                 {
+                    string periode = rw1.DateOc.ToString("yyyyMM", CultureInfo.InvariantCulture);
                     if (Convert.ToDecimal(rw1.HeuresNormales) != 0)
                     {
-                        // Period ids come from the date's text, so this assumes the current
-                        // culture prints dates as dd/MM/yyyy. For example, "15/03/2024 00:00:00"
+                        // Period ids come from the date's year and month, whatever the current
+                        // culture. For example, 15 March 2024
                         // gives 2024 and 03, so the declaration period is 202403 and the pay
                         // period is 2024031.
-                        Insert(rw1.Matricule, 10010, rw1.DateOc, rw1.HeuresNormales, Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) +
-                        rw1.DateOc.ToString().Substring(3, 2)), Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) + rw1.DateOc.ToString().Substring(3, 2) + "1"));
+                        Insert(rw1.Matricule, 10010, rw1.DateOc, rw1.HeuresNormales, Convert.ToInt32(periode), Convert.ToInt32(periode + "1"));
                     }
 
                     if (Convert.ToDecimal(rw1.HeuresSupA00) != 0)
                     {
-                        Insert(rw1.Matricule, 10011, rw1.DateOc, rw1.HeuresSupA00, Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) +
-                        rw1.DateOc.ToString().Substring(3, 2)), Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) + rw1.DateOc.ToString().Substring(3, 2) + "1"));
+                        Insert(rw1.Matricule, 10011, rw1.DateOc, rw1.HeuresSupA00, Convert.ToInt32(periode), Convert.ToInt32(periode + "1"));
                     }
                     if (Convert.ToDecimal(rw1.HeuresSupA25) != 0)
                     {
-                        Insert(rw1.Matricule, 10012, rw1.DateOc, rw1.HeuresSupA25, Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) +
-                        rw1.DateOc.ToString().Substring(3, 2)), Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) + rw1.DateOc.ToString().Substring(3, 2) + "1"));
+                        Insert(rw1.Matricule, 10012, rw1.DateOc, rw1.HeuresSupA25, Convert.ToInt32(periode), Convert.ToInt32(periode + "1"));
                     }
                     if (Convert.ToDecimal(rw1.HeuresSupA50) != 0)
                     {
-                        Insert(rw1.Matricule, 10013, rw1.DateOc, rw1.HeuresSupA50, Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) +
-                        rw1.DateOc.ToString().Substring(3, 2)), Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) + rw1.DateOc.ToString().Substring(3, 2) + "1"));
+                        Insert(rw1.Matricule, 10013, rw1.DateOc, rw1.HeuresSupA50, Convert.ToInt32(periode), Convert.ToInt32(periode + "1"));
                     }
                     if (Convert.ToDecimal(rw1.HeuresSupA100) != 0)
                     {
-                        Insert(rw1.Matricule, 10014, rw1.DateOc, rw1.HeuresSupA100, Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) +
-                        rw1.DateOc.ToString().Substring(3, 2)), Convert.ToInt32(rw1.DateOc.ToString().Substring(6, 4) + rw1.DateOc.ToString().Substring(3, 2) + "1"));
+                        Insert(rw1.Matricule, 10014, rw1.DateOc, rw1.HeuresSupA100, Convert.ToInt32(periode), Convert.ToInt32(periode + "1"));
                     }
+                    rw1.Existee = true;
                 }
             }
             MessageBox.Show(" Intégration terminée   avec succès");
