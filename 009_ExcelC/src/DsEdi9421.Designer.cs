@@ -1566,8 +1566,8 @@ namespace ExcelC {
                 return this.IsNull(this.tableEdi9421.TauxFraisProfColumn);
             }
             
-            public bool IsProfessionNull() {
-                return this.IsNull(this.tableEdi9421.ProfessionColumn);
+            public bool IsProfessOccaNull() {
+                return this.IsNull(this.tableEdi9421.ProfessOccaColumn);
             }
         }
         

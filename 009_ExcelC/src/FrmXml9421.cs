@@ -51,8 +51,6 @@ namespace ExcelC
             this.benefActionTableAdapter.Fill(this.dsEdi9421.BenefAction);
             this.versementsTableAdapter.Fill(this.dsEdi9421.Versements, ClasseStatic.Exercice);
             this.societeTableAdapter.Fill(this.dsEdi9421.Societe, ClasseStatic.Societe);
-            EcritXmlEntete();
-            EcritXmlPieds();
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
@@ -300,7 +298,7 @@ namespace ExcelC
                 writer.WriteElementString("ifu", Tosql(Ge));
                 writer.WriteElementString("mtBrutSommes", Tosql(enr.Colonne5));
                 writer.WriteElementString("irPreleve", Tosql(enr.Colonne11));
-                if (!enr.IsProfessionNull())
+                if (!enr.IsProfessOccaNull())
                     Profes = enr.ProfessOcca;
                 writer.WriteElementString("profession", Tosql(Profes));
                 writer.WriteEndElement();
