@@ -66,6 +66,7 @@ namespace GpAdmin
                 DaImpression.SelectCommand.CommandText += "  where NomClient = @NomClient";
                 DaImpression.SelectCommand.Parameters.AddWithValue("@NomClient", NomClient);
             }
+            dsAutorisation1.ListeImpression.Clear();
             DaImpression.Fill(dsAutorisation1.ListeImpression);
         }
 
