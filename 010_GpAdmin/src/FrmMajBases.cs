@@ -100,7 +100,8 @@ namespace GpAdmin
                 }
                 // Caisses //////////////////////////////////////////              
                 CommandSociete.CommandText = "INSERT INTO Mutuelle (Mutuelle,Libelle,Rubrique,Assiette)\r\n" +
-                                             "select \tMutuelle,Libelle,Rubrique,Assiette from gpcommune.dbo.MutuelleBase";
+                                             "select \tMutuelle,Libelle,Rubrique,Assiette from gpcommune.dbo.MutuelleBase\r\n" +
+                                             "where Mutuelle not in (select Mutuelle from Mutuelle)";
 
                 try
                 {
@@ -113,7 +114,8 @@ namespace GpAdmin
 
                 // Caisses de retraites //////////////////////////////////////////
                 CommandSociete.CommandText = "INSERT INTO Retraite (Retraite,Libelle,Rubrique,Assiette)\r\n" +
-                                             "select \tRetraite,Libelle,Rubrique,Assiette from gpcommune.dbo.RetraiteBase";
+                                             "select \tRetraite,Libelle,Rubrique,Assiette from gpcommune.dbo.RetraiteBase\r\n" +
+                                             "where Retraite not in (select Retraite from Retraite)";
 
                 try
                 {
