@@ -235,12 +235,12 @@ namespace GpAdmin
                 {
                     if (societeTableAdapter.Connection.State == ConnectionState.Closed) societeTableAdapter.Connection.Open();
                     s = dr["Societe"].ToString();
-                    // The database is dropped before the row is removed. If the drop fails, the
-                    // row stays, and the error text is only kept in a local variable.
-                    cmd.CommandText = "Drop DATABASE [Gp" + dr["Societe"].ToString().Replace("]", "]]") + "]";
-                    cmd.ExecuteNonQuery();
-
+                    // The row is removed before the database is dropped. If the removal fails, the
+                    // database stays, and the error text is only kept in a local variable.
                     societeTableAdapter.Update(dr.Row);
+
+                    cmd.CommandText = "Drop DATABASE [Gp" + s.Replace("]", "]]") + "]";
+                    cmd.ExecuteNonQuery();
                     societeTableAdapter.Connection.Close();
                 }
                 catch (Exception ex)
@@ -387,9 +387,9 @@ namespace GpAdmin
 
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            // Only the first selected row is checked for child authorisation rows, and deletion is
-            // refused if it has any.
-            if (e.Rows[0].HasChild())
+            // Every selected row is checked for child authorisation rows, and deletion is
+            // refused if any has them.
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Autorisations attribuées pour cette société. Suppression Impossible", "Attention");
                 e.Cancel = true;
