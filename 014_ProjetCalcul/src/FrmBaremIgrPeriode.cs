@@ -29,6 +29,8 @@ namespace ProjetCalcul
         private void btnLancement_Click(object sender, EventArgs e)
         {
             SqlCommand cmd3 = this.GcConnection.CreateCommand();
+            try
+            {
             this.GcConnection.Open();          
             // Existing constants for the period are removed first so the copy below replaces them
             // rather than adding a second set.
@@ -37,9 +39,15 @@ namespace ProjetCalcul
             // deleted.
             cmd3.Parameters.AddWithValue("@IdPeriodePaie", this.CmbPeriode.ActiveRow.Cells["IdPeriodepaie"].Value);
             cmd3.ExecuteNonQuery();
-            this.GcConnection.Close();
+            }
+            finally
+            {
+                this.GcConnection.Close();
+            }
 
             SqlCommand cmd4 = this.GcConnection.CreateCommand();
+            try
+            {
             this.GcConnection.Open();
             // Copies the ConstanteBase row whose DateApplication is the latest one on or before
             // the period end date. If several rows share that date, all are inserted; if none
@@ -58,7 +66,11 @@ namespace ProjetCalcul
             else
                 cmd4.Parameters.AddWithValue("@DateFin", txtFin.Text);
             cmd4.ExecuteNonQuery();
-            this.GcConnection.Close();
+            }
+            finally
+            {
+                this.GcConnection.Close();
+            }
         }
 
         private void CmbPeriode_RowSelected(object sender, RowSelectedEventArgs e)
