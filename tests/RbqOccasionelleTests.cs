@@ -200,8 +200,11 @@ namespace GpTests
             Saisie("  Q932", 11903, Id(ex, 2), new DateTime(ex, 2, 28), 250);
             Saisie("  Q933", 11903, Id(ex, 4), new DateTime(ex, 4, 30), 999);
             FrmRubriqueOccasionnelle fiche = Ouvrir<FrmRubriqueOccasionnelle>("saisieToolStripMenuItem1");
+            // The form opens on the last open period with entries.
+            Assert.AreEqual(Id(ex, 4), C<UltraCombo>(fiche, "CmbPeriode").Value);
             // The list of periods to copy from follows the period chosen (Afficher), for the rubrique then shown.
             Choisir(fiche, "CmbRubrique", 11903);
+            Choisir(fiche, "CmbPeriode", Id(ex, 2));
             Choisir(fiche, "CmbPeriode", Id(ex, 4));
             Assert.AreEqual(Id(ex, 2), C<UltraCombo>(fiche, "CmbReprendre").Value);
             Assert.AreEqual(Date(ex, 2, 1), Ihm.Controle(fiche, "txtDebutReprendre").Text);

@@ -228,10 +228,6 @@ namespace RbqOccasionelle
                 txtchantier.Visible = false;
             }
 
-            // Moving the period combo again raises RowSelected, which sets the lock state, dates
-            // and grid defaults for the period now shown.
-            CmbPeriode.PerformAction(Infragistics.Win.UltraWinGrid.UltraComboAction.NextItem);
-
         }
 
         private void btnValider_Click(object sender, EventArgs e)
