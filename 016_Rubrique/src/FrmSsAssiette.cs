@@ -67,6 +67,8 @@ namespace Rubrique
             if (tabControl1.SelectedTab == tabAssiette)
             {
                 GcConnection.Open();
+                try
+                {
                 SqlCommand cmd = GcConnection.CreateCommand();
                 // Only rubrique codes in these ranges are cleared, so links to codes outside them
                 // stay untouched by a save and are then re-inserted below only if ticked, which
@@ -104,7 +106,11 @@ namespace Rubrique
                         }
                     }
                 }
-                GcConnection.Close();
+                }
+                finally
+                {
+                    GcConnection.Close();
+                }
             }
             // Reloads the rubrique grid from the database so the ticks reflect what was actually
             // saved; this runs on any tab, and throws if the combo has no active row.
@@ -204,6 +210,8 @@ namespace Rubrique
         {
             SqlCommand cmd = GcConnection.CreateCommand();
             GcConnection.Open();
+            try
+            {
             // Removes every assiette/rubrique link for all assiettes before rebuilding them, with
             // no transaction, so a failure partway leaves the table partly filled.
             cmd.CommandText = "delete AssietteRubrique";
@@ -235,7 +243,11 @@ namespace Rubrique
 
             }
 
-            GcConnection.Close();
+            }
+            finally
+            {
+                GcConnection.Close();
+            }
         }
     }
 }
