@@ -39,7 +39,7 @@ namespace Saisies_de_Base
 
        private void ultraGrid1_Error(object sender, Infragistics.Win.UltraWinGrid.ErrorEventArgs e)
         {
-            if (ultraGrid1.ActiveCell.Column.Key == "Ville")
+            if (ultraGrid1.ActiveCell != null && ultraGrid1.ActiveCell.Column.Key == "Ville")
                 MessageBox.Show("saisie invalide");
         }
 
