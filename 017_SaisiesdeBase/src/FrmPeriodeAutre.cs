@@ -100,10 +100,10 @@ namespace Saisies_de_Base
                     }
 
                     // The lookup runs against the table already loaded for the current fiscal
-                    // year. Any row of that year with the same period number, including the row
-                    // being edited if it is already stored, counts as a duplicate.
+                    // year. Any other row of that year with the same period number counts as a
+                    // duplicate; the row being edited is not compared with itself.
                     DataRow dr = DsPrdeAutre1.PeriodeAutre.FindByExercicePeriode(ClasseStatic.Exercice, Convert.ToByte(ultraGrid1.ActiveCell.Value));
-                    if (dr != null)
+                    if (dr != null && dr != ((DataRowView)ultraGrid1.ActiveRow.ListObject).Row)
                     {
 
                         MessageBox.Show("Période " + ultraGrid1.ActiveCell.Text + ", déja saisie ", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -278,11 +278,14 @@ namespace Saisies_de_Base
         /// </summary>
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            if (Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Periode"].Value) < DsPrdeAutre1.PeriodeAutre.Count)
+            foreach (UltraGridRow r in e.Rows)
             {
-                MessageBox.Show("Suppression non autorisée !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                e.Cancel = true;
-
+                if (Convert.ToInt32(r.Cells["Periode"].Value) < DsPrdeAutre1.PeriodeAutre.Count)
+                {
+                    MessageBox.Show("Suppression non autorisée !", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    e.Cancel = true;
+                    return;
+                }
             }
         }
 
