@@ -341,13 +341,20 @@ namespace GpTests
         [Test]
         public void TypesRetraites_CodeVideOuEnDouble_TauxNul_DatesInversees_TypeLieSuppressionRefusee()
         {
-            Serveur.Executer("Gp0001", "INSERT INTO TypeRetraite (TypeRetraite, Libelle, Retraite, TauxRetraiteSalariale, TauxRetraitePatronale) VALUES (9780, 'LIE', 10200, 1, 1)");
+            Serveur.Executer("Gp0001", "INSERT INTO TypeRetraite (TypeRetraite, Libelle, Retraite, TauxRetraiteSalariale, TauxRetraitePatronale) VALUES (9780, 'LIE', 10200, 1, 1), (9781, 'LIBRE', 10200, 1, 1)");
             Serveur.Executer("Gp0001", "INSERT INTO RetraiteMatricule (Matricule, TypeRetraite) VALUES ('M9780', 9780)");
             TypeRetrait fiche = Ouvrir<TypeRetrait>("toolStripMenuItem9");
             GridBase grille = Grille(fiche);
             UltraGridRow lie = Ligne(grille, "TypeRetraite", 9780);
             Assert.IsFalse(Modifiable(grille, lie, "TypeRetraite"));
             Supprimer(grille, lie);
+            CollectionAssert.AreEqual(new[] { " Suppression non autorisée !" }, Ihm.Messages);
+            Ihm.FermerMessages();
+            // Deux lignes choisies, la ligne active sans salarié lié : refusé aussi.
+            grille.ActiveRow = Ligne(grille, "TypeRetraite", 9781);
+            grille.Selected.Rows.Add(lie);
+            grille.Selected.Rows.Add(grille.ActiveRow);
+            grille.DeleteSelectedRows(false);
             CollectionAssert.AreEqual(new[] { " Suppression non autorisée !" }, Ihm.Messages);
             Ihm.FermerMessages();
             UltraGridRow type = Nouvelle(grille);

@@ -71,7 +71,7 @@ namespace Saisies_de_Base
                 }
 
             if (this.ultraGrid1.ActiveCell.Column.Key == "DateFinApplication")
-                if (Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateDebutApplication"].Value).CompareTo(Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateFinApplication"].Value)) > 0)
+                if (!(ultraGrid1.ActiveRow.Cells["DateDebutApplication"].Value is DBNull) && !(ultraGrid1.ActiveRow.Cells["DateFinApplication"].Value is DBNull) && Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateDebutApplication"].Value).CompareTo(Convert.ToDateTime(ultraGrid1.ActiveRow.Cells["DateFinApplication"].Value)) > 0)
                 {
                     MessageBox.Show("Date Fin doit être supérieur au Date Début !", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;
@@ -106,7 +106,7 @@ namespace Saisies_de_Base
             // The hidden child band lists the employees linked to this type, so deletion is
             // blocked while any are loaded under the row. This only works because the load step
             // fills RetraiteMatricule.
-            if (this.ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show(" Suppression non autorisée !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;
