@@ -92,9 +92,9 @@ namespace Saisies_de_Base
             if (this.ultraGrid2.ActiveCell.Column.Key == "DateFinApplication")
             {
                 // Only DateFinApplication edits are checked; both dates go through
-                // Convert.ToDateTime, so an empty start date counts as DateTime.MinValue and never
+                // Convert.ToDateTime, and an empty start or end date skips the comparison so it never
                 // blocks the end date.
-                if (Convert.ToDateTime(this.ultraGrid2.ActiveRow.Cells["DateDebutApplication"].Value).CompareTo(Convert.ToDateTime(this.ultraGrid2.ActiveRow.Cells["DateFinApplication"].Value)) > 0)
+                if (!(this.ultraGrid2.ActiveRow.Cells["DateDebutApplication"].Value is DBNull) && !(this.ultraGrid2.ActiveRow.Cells["DateFinApplication"].Value is DBNull) && Convert.ToDateTime(this.ultraGrid2.ActiveRow.Cells["DateDebutApplication"].Value).CompareTo(Convert.ToDateTime(this.ultraGrid2.ActiveRow.Cells["DateFinApplication"].Value)) > 0)
                 {
                     MessageBox.Show("Date Fin doit être supérieur au Date Début ", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;
@@ -157,8 +157,8 @@ namespace Saisies_de_Base
         private void ultraGrid2_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
             // A type with child rows in the hidden band of employee links cannot be deleted; the
-            // check looks at the active row only.
-            if (this.ultraGrid2.ActiveRow.HasChild())
+            // check looks at every row being deleted.
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show(" Suppression non autorisée", "Info", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;
@@ -181,7 +181,7 @@ namespace Saisies_de_Base
         {
             // The row is refused only when both rates are zero; one zero rate alongside a non-zero
             // rate is accepted.
-            if (Convert.ToDecimal(e.Row.Cells["TauxMutuelleSalariale"].Value) == 0 && Convert.ToDecimal(e.Row.Cells["TauxMutuellePatronale"].Value) == 0)
+            if ((e.Row.Cells["TauxMutuelleSalariale"].Value is DBNull ? 0 : Convert.ToDecimal(e.Row.Cells["TauxMutuelleSalariale"].Value)) == 0 && (e.Row.Cells["TauxMutuellePatronale"].Value is DBNull ? 0 : Convert.ToDecimal(e.Row.Cells["TauxMutuellePatronale"].Value)) == 0)
             {
                 MessageBox.Show("Taux doivent être supérieurs à 0 !", "Stop", MessageBoxButtons.OK);
                 e.Cancel = true;
