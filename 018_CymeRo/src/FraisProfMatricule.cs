@@ -235,6 +235,7 @@ namespace CymeRo
         /// </summary>
         private void btnTout_Click(object sender, EventArgs e)
         {
+            if (CmbTyp.ActiveRow == null) return;
             Boucle = true;
             DialogResult r;
             r = MessageBox.Show("Confirmer la Modification Taux SVP !", "Dorlavo", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
