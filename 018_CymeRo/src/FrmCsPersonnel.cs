@@ -172,7 +172,7 @@ namespace CymeRo
         /// </summary>
         private void ultraGrid1_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression non autorisée !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 e.Cancel = true;
@@ -205,7 +205,7 @@ namespace CymeRo
         /// </summary>
         private void ultraGrid2_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
-            if (ultraGrid2.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show(" Suppression non autorisée !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Stop); e.Cancel = true;
             }
@@ -225,8 +225,8 @@ namespace CymeRo
             if (ultraGrid1.ActiveRow.IsAddRow)
             {
                 // On a new row, the hire date is copied into DateBaseAnciennete. This makes the
-                // entry date default to the hire date whenever the user moves to another cell.
-                if (ultraGrid1.ActiveRow.Cells["DateEmbauche"].Value != (object)"")
+                // entry date default to the hire date while the entry date is still empty.
+                if (ultraGrid1.ActiveRow.Cells["DateEmbauche"].Text != "" && ultraGrid1.ActiveRow.Cells["DateBaseAnciennete"].Text == "")
                 {
                     ultraGrid1.ActiveRow.Cells["DateBaseAnciennete"].Value = ultraGrid1.ActiveRow.Cells["DateEmbauche"].Value;
                 }
