@@ -84,7 +84,8 @@ namespace CymeRo
                 // When no agency is selected, the bank display is cleared and the bank column is
                 // set to null so a stale bank code is not saved.
                 txtBanque.Text = " ";
-                ultraGrid1.ActiveRow.Cells["Banque"].Value = DBNull.Value;
+                if (ultraGrid1.ActiveRow != null)
+                    ultraGrid1.ActiveRow.Cells["Banque"].Value = DBNull.Value;
             }
         }
 
@@ -210,7 +211,7 @@ namespace CymeRo
         {
             // A row with child rows, meaning payroll or matricule-item records in the related
             // bands, has payroll history and must not be deleted.
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, ligne => ligne.HasChild()))
             {
                 MessageBox.Show("Suppression non autorisée !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 e.Cancel = true;
