@@ -230,7 +230,7 @@ MessageBox.Show("saisie invalide");
             
             // A row that has child rows cannot be deleted; cancelling stops the grid from removing
             // any of the selected rows.
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression non autorisée", "Info", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 e.Cancel = true;
