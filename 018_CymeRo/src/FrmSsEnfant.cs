@@ -37,7 +37,7 @@ namespace CymeRo
             // template of the child band, so existing children are never checked again. Setting
             // e.Cancel keeps the user on the cell or row until the value is accepted.
             if (ultraGrid1.ActiveRow.Band.Key == "Personnel_Enfant")
-                if(this.ultraGrid1.ActiveRow .IsAddRow)
+                if(this.ultraGrid1.ActiveRow .IsAddRow && this.ultraGrid1.ActiveCell != null)
                 {
                     if (this.ultraGrid1.ActiveCell.Column.Key == "NumOrdre")
                     {
