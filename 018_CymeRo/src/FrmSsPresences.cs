@@ -166,8 +166,8 @@ namespace CymeRo
 
         }
         /// <summary>
-        /// This adds one stored item for an employee. The chantier comes from the last grid row
-        /// whose matricule matches. It uses the shared command, so the connection must already be
+        /// This adds one stored item for an employee. The chantier comes from the grid row
+        /// whose matricule and date match. It uses the shared command, so the connection must already be
         /// open; btnValider_Click opens it. A failed insert is reported in a message box and not
         /// rethrown.
         /// </summary>
@@ -175,10 +175,9 @@ namespace CymeRo
         {
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow St in ultraGrid1.Rows)
             {
-                // This compares object references, not string contents, so a match depends on the
-                // cell holding the same string instance. When no row matches, the chantier from
-                // the previous call is kept.
-                if (St.Cells["Matricule"].Value == Matricule)
+                // A matricule has only one row per date, so matricule and date identify the row.
+                // When no row matches, the chantier from the previous call is kept.
+                if (Equals(St.Cells["Matricule"].Value, Matricule) && Equals(St.Cells["DateOc"].Value, DateOc))
                 {
                     chantier = (St.Cells["Chantier"].Value).ToString();
                 }
@@ -233,8 +232,8 @@ namespace CymeRo
             // Zero quantities are never stored.
             foreach (DsSsPresence.RubriqueOccasionnelleNvRow drrubriques in dsSsPresence1.RubriqueOccasionnelleNv)
             {
-                // If one grid row throws, the exception is swallowed and the loop moves on to the
-                // next row. That row's later items are then not written, and no message is shown.
+                // If one grid row throws, its error is shown and the loop moves on to the
+                // next row. That row's later items are then not written.
                 try
                 {
                     if (Convert.ToDecimal(drrubriques.HeuresNormales) != 0) 
@@ -279,8 +278,10 @@ namespace CymeRo
                     }
                  
                 }
-                catch (Exception)
-                { }
+                catch (Exception es)
+                {
+                    MessageBox.Show(es.Message);
+                }
             }
             GcConnection.Close();
         }
