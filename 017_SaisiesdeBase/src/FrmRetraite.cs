@@ -64,7 +64,7 @@ namespace Saisies_de_Base
         {
             // Error messages from other columns are dropped silently; only a city the list refuses
             // gets a message.
-            if (((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Ville") System.Windows.Forms.MessageBox.Show("saisie invalide");
+            if (((UltraGrid)ultraGrid1).ActiveCell != null && ((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Ville") System.Windows.Forms.MessageBox.Show("saisie invalide");
         }
 
         private void ultraGrid1_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e)

@@ -213,6 +213,7 @@ private void ultraGrid1_BeforeCellDeactivate(object sender, CancelEventArgs e) {
 
         private void ultraGrid1_Error(object sender, ErrorEventArgs e)
         {
+        if (ultraGrid1.ActiveCell == null) return;
         if (ultraGrid1.ActiveCell.Column.Key == "Ville")
         {
         MessageBox.Show("saisie invalide");
