@@ -160,9 +160,9 @@ namespace RbqOccasionelle
 
         private void ultraGrid1_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            // Only the first row of the selection is checked for child rows. If it has any, the
+            // Every row of the selection is checked for child rows. If any has them, the
             // whole delete is cancelled.
-            if ( e.Rows[0].HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression non autorisée","Info",MessageBoxButtons.OK,MessageBoxIcon.Stop);
                 e.Cancel = true;

@@ -312,7 +312,7 @@ namespace Rubrique
             
            
             // A row with child rows in the Rubrique1_Paie band cannot be deleted.
-            if (ultraGrid1.ActiveRow.HasChild() == true)
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 MessageBox.Show("Suppression non autorisée",  "Info", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 e.Cancel = true;

@@ -116,7 +116,7 @@ namespace Saisies_de_Base
         private void ultraGrid1_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
             //0 Intercepter  la suppression des Villes contenant des ville_chantiers..Suppression non validée
-            if (ultraGrid1.ActiveRow.HasChild())
+            if (Array.Exists(e.Rows, r => r.HasChild()))
             {
                 // HasChild is true when worksites are linked to this town through the relation.
                 // Deleting is then refused.
