@@ -28,7 +28,7 @@ namespace EditionGRH
                     dsChngementCategorie.ECarriere.DateEditionColumn.DefaultValue = DBNull.Value;
 
                    //--------------- acquisition des donnes
-                    eCarriereTableAdapter.Fill(dsChngementCategorie.ECarriere, MatriculeDebut.Value.ToString(), MatriculeFin.Value.ToString());
+                    eCarriereTableAdapter.Fill(dsChngementCategorie.ECarriere, Convert.ToString(MatriculeDebut.Value), Convert.ToString(MatriculeFin.Value));
                    //------- Remplir le rapport
                RptChangementCate Monreport = new RptChangementCate();
                 // The report reads the whole DataSet, including the Personnel and Qualification
