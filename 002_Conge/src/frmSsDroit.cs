@@ -52,7 +52,7 @@ namespace Conge
             this.exerciceTableAdapter.Fill(this.dsCongeDroit1.Exercice);
             this.cmbExerc.Value = ClasseStatic.Exercice;
             // Initial load uses category 1, which matches rdMsl being checked at design time.
-            this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 1, Convert.ToDateTime(((Control)this.DateDb).Text), new DateTime?(Convert.ToDateTime(((Control)this.DateFin).Text)));
+            this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 1, Convert.ToDateTime(this.DateDb.Text), Convert.ToDateTime(this.DateFin.Text));
             this.congeDroitTableAdapter.Fill(this.dsCongeDroit1.CongeDroit, Convert.ToInt16(this.cmbExerc.Value), "1");
         }
 
@@ -98,12 +98,12 @@ namespace Conge
             this.dsCongeDroit1.CongeDroit.Clear();
             if (this.rdMsl.Checked)
             {
-                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 1, Convert.ToDateTime(((Control)this.DateDb).Text), new DateTime?(Convert.ToDateTime(((Control)this.DateFin).Text)));
+                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 1, Convert.ToDateTime(this.DateDb.Text), Convert.ToDateTime(this.DateFin.Text));
                 this.congeDroitTableAdapter.Fill(this.dsCongeDroit1.CongeDroit, Convert.ToInt16(this.cmbExerc.Value), "1");
             }
             else
             {
-                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 2, Convert.ToDateTime(((Control)this.DateDb).Text), new DateTime?(Convert.ToDateTime(((Control)this.DateFin).Text)));
+                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 2, Convert.ToDateTime(this.DateDb.Text), Convert.ToDateTime(this.DateFin.Text));
                 this.congeDroitTableAdapter.Fill(this.dsCongeDroit1.CongeDroit, Convert.ToInt16(this.cmbExerc.Value), "2");
             }
         }
@@ -143,8 +143,8 @@ namespace Conge
             }
             if (e.Row != null)
             {
-                ((Control)this.DateDb).Text = Convert.ToDateTime(e.Row.Cells["DateDebut"].Value).ToShortDateString();
-                ((Control)this.DateFin).Text = Convert.ToDateTime(e.Row.Cells["DateFin"].Value).ToShortDateString();
+                this.DateDb.Text = Convert.ToDateTime(e.Row.Cells["DateDebut"].Value).ToShortDateString();
+                this.DateFin.Text = Convert.ToDateTime(e.Row.Cells["DateFin"].Value).ToShortDateString();
                 this.ultraGrid1.DisplayLayout.Bands[0].Columns["Exercice"].DefaultCellValue = e.Row.Cells["Exercice"].Value;
                 this.ultraGrid1.Enabled = true;
             }
@@ -157,12 +157,12 @@ namespace Conge
                 this.congeDroitTableAdapter.Fill(this.dsCongeDroit1.CongeDroit, Convert.ToInt16(this.cmbExerc.ActiveRow.Cells["Exercice"].Value), "1");
                 // The employee list is filtered by the fiscal period's start and end dates, so
                 // DateDb and DateFin must be set before this fill.
-                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 1, Convert.ToDateTime(((Control)this.DateDb).Text), new DateTime?(Convert.ToDateTime(((Control)this.DateFin).Text)));
+                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 1, Convert.ToDateTime(this.DateDb.Text), Convert.ToDateTime(this.DateFin.Text));
             }
             else
             {
                 this.congeDroitTableAdapter.Fill(this.dsCongeDroit1.CongeDroit, Convert.ToInt16(this.cmbExerc.ActiveRow.Cells["Exercice"].Value), "2");
-                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 2, Convert.ToDateTime(((Control)this.DateDb).Text), new DateTime?(Convert.ToDateTime(((Control)this.DateFin).Text)));
+                this.personnelTableAdapter.Fill(this.dsCongeDroit1.Personnel, 2, Convert.ToDateTime(this.DateDb.Text), Convert.ToDateTime(this.DateFin.Text));
             }
         }
 

@@ -33,7 +33,7 @@ namespace EditionGRH
                RptChangementCate Monreport = new RptChangementCate();
                 // The report reads the whole DataSet, including the Personnel and Qualification
                 // tables filled at load.
-                Monreport.SetDataSource((DataSet)dsChngementCategorie);
+                Monreport.SetDataSource(dsChngementCategorie);
 
                 //------------ Chargement du rapport
                 this.crystalReportViewer1.ReportSource = Monreport;

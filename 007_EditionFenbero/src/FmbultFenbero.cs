@@ -130,7 +130,7 @@ namespace EditionFenbero
                 // parameter 0.
                 string str = time.ToString("MMMM yyyy");
                 string str2 = str.ToUpper();
-                c.SetDataSource((DataSet)this.dsBul);
+                c.SetDataSource(this.dsBul);
                 c.SetParameterValue(0, str2);
                 // Parameters 1 to 5 come from the company row found on load. They fail if no
                 // Societe row matched ClasseStatic.Societe.
@@ -167,7 +167,7 @@ namespace EditionFenbero
                 DateTime time = Convert.ToDateTime(this.CmbPeriodeDb.ActiveRow.Cells["DateDebut"].Value);
                 string str = time.ToString("MMMM yyyy");
                 string str1 = str.ToUpper();
-                valneto.SetDataSource((DataSet)this.dsBul);
+                valneto.SetDataSource(this.dsBul);
                 valneto.SetParameterValue(0, str1);
                 valneto.SetParameterValue(1, this.row.Adresse);
                 valneto.SetParameterValue(2, this.row.NumAffilie);
@@ -779,10 +779,10 @@ namespace EditionFenbero
         /// </summary>
         private void RempCumul()
         {
-            this.cumulPaieTableAdapter.Fill(this.dsBul.CumulPaie, this.CmbMatrcl.Text, this.MtrclFin.Text, Convert.ToInt32(this.CmbPeriodeDb.Value), new short?(ClasseStatic.Exercice));
+            this.cumulPaieTableAdapter.Fill(this.dsBul.CumulPaie, this.CmbMatrcl.Text, this.MtrclFin.Text, Convert.ToInt32(this.CmbPeriodeDb.Value), ClasseStatic.Exercice);
             // Days worked are looked up by matricule only. Cumulative totals are looked up by
             // matricule and pay item.
-            this.dureePeriodeTableAdapter.Fill(this.dsBul.DureePeriode, Convert.ToInt32(this.CmbPeriodeDb.Value), new short?(ClasseStatic.Exercice));
+            this.dureePeriodeTableAdapter.Fill(this.dsBul.DureePeriode, Convert.ToInt32(this.CmbPeriodeDb.Value), ClasseStatic.Exercice);
             IEnumerator enumerator = this.dsBul.Paie.Rows.GetEnumerator();
             {
                 while (enumerator.MoveNext())

@@ -101,8 +101,8 @@ namespace Editions
         private void RempCumul()
         {
             int num = 1;
-            this.mutuelleTableAdapter.Fill(this.DsEtatCnss1.Mutuelle, new int?(Convert.ToInt32(this.CmbPeriodeDb.Value)));
-            this.retraiteTableAdapter.Fill(this.DsEtatCnss1.Retraite, new int?(Convert.ToInt32(this.CmbPeriodeDb.Value)));
+            this.mutuelleTableAdapter.Fill(this.DsEtatCnss1.Mutuelle, Convert.ToInt32(this.CmbPeriodeDb.Value));
+            this.retraiteTableAdapter.Fill(this.DsEtatCnss1.Retraite, Convert.ToInt32(this.CmbPeriodeDb.Value));
             DsEtatCnss.CumulRow row = this.DsEtatCnss1.Cumul.NewCumulRow();
             // Ties the summary row to the constants row loaded at startup.
             row.Ident = this.crow.IdConstanteBase;
@@ -180,7 +180,7 @@ namespace Editions
             {
                 this.DsEtatCnss1.Paie.DateEditionColumn.DefaultValue = DBNull.Value;
             }
-            this.paieTableAdapter.Fill(this.DsEtatCnss1.Paie, new int?(Convert.ToInt32(this.CmbPeriodeDb.Value)));
+            this.paieTableAdapter.Fill(this.DsEtatCnss1.Paie, Convert.ToInt32(this.CmbPeriodeDb.Value));
             // This runs after the Paie fill and reads the same period id.
             this.RempCumul();
             RptEtatCnss cnss = new RptEtatCnss();

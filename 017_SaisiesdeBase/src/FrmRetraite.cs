@@ -64,7 +64,7 @@ namespace Saisies_de_Base
         {
             // Error messages from other columns are dropped silently; only a city the list refuses
             // gets a message.
-            if (((UltraGrid)ultraGrid1).ActiveCell != null && ((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Ville") System.Windows.Forms.MessageBox.Show("saisie invalide");
+            if (ultraGrid1.ActiveCell != null && ultraGrid1.ActiveCell.Column.Key == "Ville") System.Windows.Forms.MessageBox.Show("saisie invalide");
         }
 
         private void ultraGrid1_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e)
@@ -75,28 +75,28 @@ namespace Saisies_de_Base
 
         private void ultraGrid1_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if ( ((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Libelle")
+            if ( ultraGrid1.ActiveCell.Column.Key == "Libelle")
             {
                 // Trim makes a label of spaces count as empty.
-                if ( ((UltraGrid)ultraGrid1).ActiveCell.Value.ToString().Trim() ==  "")
+                if ( ultraGrid1.ActiveCell.Value.ToString().Trim() ==  "")
                 {
                     System.Windows.Forms.MessageBox.Show("Libelle  ne doit pas être Vide","Dorlavo", System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk);
                     // Cancelling keeps focus in the empty cell, so the user cannot leave the label
                     // blank by moving to another cell.
                     e.Cancel= true;
-                    ((UltraGrid)ultraGrid1).PerformAction(UltraGridAction.DeactivateCell);
+                    ultraGrid1.PerformAction(UltraGridAction.DeactivateCell);
                     // Returns so that a label error shows one message and never runs the city
                     // check as well.
                     return;
                 }
             }
-            if (((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "Ville")
+            if (ultraGrid1.ActiveCell.Column.Key == "Ville")
             {
-                if (((UltraGrid)ultraGrid1).ActiveCell.Value.ToString().Trim() == "")
+                if (ultraGrid1.ActiveCell.Value.ToString().Trim() == "")
                 {
                     System.Windows.Forms.MessageBox.Show("Ville  ne doit pas être Vide", "Dorlavo", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     e.Cancel = true;
-                    ((UltraGrid)ultraGrid1).PerformAction(UltraGridAction.DeactivateCell);
+                    ultraGrid1.PerformAction(UltraGridAction.DeactivateCell);
                 }
             }
         }

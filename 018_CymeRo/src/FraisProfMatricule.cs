@@ -95,13 +95,13 @@ namespace CymeRo
                 }
             }
             // A new or edited assignment may not leave the type empty.
-            if (((UltraGrid)ultraGrid1).ActiveCell.Column.Key == "TypeFraisProf")
+            if (ultraGrid1.ActiveCell.Column.Key == "TypeFraisProf")
             {
-                if (((UltraGrid)ultraGrid1).ActiveCell.Value.ToString() == "")
+                if (ultraGrid1.ActiveCell.Value.ToString() == "")
                 {
                     MessageBox.Show("Type ne doit pas être null", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     ((CancelEventArgs)(e)).Cancel = true;
-                    ((UltraGrid)ultraGrid1).PerformAction(UltraGridAction.ExitEditMode);
+                    ultraGrid1.PerformAction(UltraGridAction.ExitEditMode);
                 }
             }
         }
