@@ -170,11 +170,10 @@ namespace Conge
         {
             if (this.ultraGrid1.ActiveRow.IsAddRow && (this.ultraGrid1.ActiveCell.Column.Key == "Matricule"))
             {
-                UltraGridCell activeCell = this.ultraGrid1.ActiveCell;
                 // Leading zeros are stripped and the value is right-aligned in six characters, so
                 // "007" is stored as "     7". This keeps the key in one form for
                 // FindByExerciceMatricule and for the stored row.
-                activeCell.Value = this.ultraGrid1.ActiveCell.Text.Trim().TrimStart(new char[] { '0' }).PadLeft(6);
+                this.ultraGrid1.ActiveCell.Value = this.ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadLeft(6);
                 // An entry made only of zeros, such as "000", becomes six spaces after padding, so
                 // the trimmed test catches it as empty.
                 if (this.ultraGrid1.ActiveCell.Value.ToString().Trim() == "")
@@ -244,10 +243,9 @@ namespace Conge
         {
             if ((this.ultraGrid1.ActiveRow != null) && (this.ultraGrid1.ActiveCell != null) && (this.ultraGrid1.ActiveRow.IsAddRow && (this.ultraGrid1.ActiveCell.Column.Key == "Matricule")) && (e.KeyCode == Keys.Tab))
             {
-                UltraGridCell activeCell = this.ultraGrid1.ActiveCell;
                 // Tab can leave the cell through a different path, so the same padding is applied
                 // here to keep the stored form consistent.
-                activeCell.Value = this.ultraGrid1.ActiveCell.Text.Trim().TrimStart(new char[] { '0' }).PadLeft(6);
+                this.ultraGrid1.ActiveCell.Value = this.ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadLeft(6);
             }
         }
 

@@ -128,10 +128,9 @@ namespace EditionFenbero
                 DateTime time = Convert.ToDateTime(this.CmbPeriodeDb.ActiveRow.Cells["DateDebut"].Value);
                 // The month name comes from the current culture and is then upper-cased for report
                 // parameter 0.
-                string str = time.ToString("MMMM yyyy");
-                string str2 = str.ToUpper();
+                string mois = time.ToString("MMMM yyyy").ToUpper();
                 c.SetDataSource(this.dsBul);
-                c.SetParameterValue(0, str2);
+                c.SetParameterValue(0, mois);
                 // Parameters 1 to 5 come from the company row found on load. They fail if no
                 // Societe row matched ClasseStatic.Societe.
                 c.SetParameterValue(1, this.row.Adresse);
@@ -165,10 +164,9 @@ namespace EditionFenbero
                 }
                    
                 DateTime time = Convert.ToDateTime(this.CmbPeriodeDb.ActiveRow.Cells["DateDebut"].Value);
-                string str = time.ToString("MMMM yyyy");
-                string str1 = str.ToUpper();
+                string mois = time.ToString("MMMM yyyy").ToUpper();
                 valneto.SetDataSource(this.dsBul);
-                valneto.SetParameterValue(0, str1);
+                valneto.SetParameterValue(0, mois);
                 valneto.SetParameterValue(1, this.row.Adresse);
                 valneto.SetParameterValue(2, this.row.NumAffilie);
                 valneto.SetParameterValue(3, this.row.Libelle);
