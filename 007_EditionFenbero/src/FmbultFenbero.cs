@@ -194,7 +194,7 @@ namespace EditionFenbero
                     // Leading zeros are removed and the value is right-aligned to the column
                     // width, so it compares like the stored matricules. With MaxLength 6, "007"
                     // becomes five spaces then "7".
-                    this.CmbMatrcl.Text = this.CmbMatrcl.Text.Trim().TrimStart(new char[] { '0' }).PadLeft(this.dsBul.Personnel.MatriculeColumn.MaxLength, ' ');
+                    this.CmbMatrcl.Text = this.CmbMatrcl.Text.Trim().TrimStart('0').PadLeft(this.dsBul.Personnel.MatriculeColumn.MaxLength, ' ');
                 }
             }
         }
@@ -731,7 +731,7 @@ namespace EditionFenbero
                     // numeric matricules and the range runs to the end.
                     this.MtrclFin.Text = "zzzzzz";
                 }
-                this.MtrclFin.Text = this.MtrclFin.Text.Trim().TrimStart(new char[] { '0' }).PadLeft(this.dsBul.Personnel.MatriculeColumn.MaxLength, ' ');
+                this.MtrclFin.Text = this.MtrclFin.Text.Trim().TrimStart('0').PadLeft(this.dsBul.Personnel.MatriculeColumn.MaxLength, ' ');
             }
         }
 

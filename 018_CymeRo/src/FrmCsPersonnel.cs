@@ -45,7 +45,7 @@ namespace CymeRo
                     // ID collide. Surrounding spaces and leading zeros are stripped, then the
                     // value is left-padded with spaces to the column's MaxLength. For example,
                     // "0042" becomes "42" right-aligned in a field of MaxLength characters.
-                    ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim().TrimStart(new char[] { '0' }).PadLeft(GpCsltPers1.Personnel.MatriculeColumn.MaxLength);
+                    ultraGrid1.ActiveCell.Value = ultraGrid1.ActiveCell.Text.Trim().TrimStart('0').PadLeft(GpCsltPers1.Personnel.MatriculeColumn.MaxLength);
                     // An entry of only zeros or spaces strips down to blanks, so it lands here and
                     // is rejected as empty.
                     if (ultraGrid1.ActiveCell.Value.ToString() == "      " || ultraGrid1.ActiveCell.Value.ToString() == "")
