@@ -130,7 +130,7 @@ namespace ExcelC
                 int rub;
                 //Les  Rubriques valides 10010,10020(Heures Sup-Prestations) et   10030(Indendite de Transport) >
                 //                       11000,11001 à ... 11999 (Occasionnelles)
-                if (!int.TryParse(Titre, out rub) || ((Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10010 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10030 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 10030 & Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) < 11000) | Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) > 11999 | Convert.ToInt32(cs.MovementRecords.Tables[0].Columns[i].ToString()) < 10010))
+                if (!int.TryParse(Titre, out rub) || ((rub > 10010 & rub > 10030 & rub > 10030 & rub < 11000) | rub > 11999 | rub < 10010))
                 {
                     MessageBox.Show("Le Titre de Colonne " + cs.MovementRecords.Tables[0].Columns[i].ToString() + " Invalid (les titres entre 10010 et 10030 ou 11000 et 11999)", "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ultraGrid1.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
