@@ -334,7 +334,7 @@ namespace GpTests
         }
 
         [Test]
-        public void Import_NumerosCnssEnDouble_EtatDesDoubles_FichierDUnAutreAffilie_Refuse_RienNestImporte()
+        public void Import_NumerosCnssEnDouble_EtatDesDoubles_SortieMarqueeDansSaPeriode_FichierDUnAutreAffilie_Refuse_ImportPrecedentGarde()
         {
             // Avril : deux salariés payés partagent le N° CNSS 416000006.
             Paie(4, 10200, "   416", 2000m, 26, "   417", 2100m, 26, "   411", 3000m, 26);
@@ -352,13 +352,25 @@ namespace GpTests
             Assert.AreEqual(0, Serveur.Scalaire(Gc, "SELECT count(*) FROM BEntCnss WHERE IdPeriodeDeclaration = 204104"));
             FermerFiches();
 
-            // Mai : le préétabli porte un autre N° d'affilié que la société.
+            // Mai, 418 encore présent, puis août, 418 sorti le 20 mai : SO en août seulement.
             Paie(5, 10200, "   411", 3000m, 26);
+            Preetabli(5, Affilie, 411000001, "ALAMI AHMED", "00000000000000000000", 418000008, "HAJJI LEILA", "00000000000000000000");
+            Importer(5);
+            FermerFiches();
+            Preetabli(8, Affilie, 418000008, "HAJJI LEILA", "00000000000000000000");
+            Importer(8);
+            FermerFiches();
+            Assert.AreEqual("SO", Serveur.Scalaire(Gc, "SELECT Situation FROM BDeclaration WHERE IdPeriodeDeclaration = 204108"));
+            Assert.AreEqual("", Serveur.Scalaire(Gc, "SELECT isnull(Situation, '') FROM BDeclaration WHERE IdPeriodeDeclaration = 204105 AND NumAssure = 418000008"));
+
+            // Mai réimporté d'un préétabli qui porte un autre N° d'affilié que la société : refusé, l'import de mai reste.
             Preetabli(5, "7654321", 411000001, "ALAMI AHMED", "00000000000000000000");
             Importer(5);
-            CollectionAssert.AreEqual(new[] { "Contenu fichier préetabli Invalide" }, Ihm.Messages);
-            Assert.AreEqual(0, Serveur.Scalaire(Gc, "SELECT count(*) FROM BPreetabli WHERE IdPeriodeDeclaration = 204105"));
-            Assert.AreEqual(0, Serveur.Scalaire(Gc, "SELECT count(*) FROM BEntCnss WHERE IdPeriodeDeclaration = 204105"));
+            Assert.AreEqual(2, Ihm.Messages.Count);
+            Assert.AreEqual("Contenu fichier préetabli Invalide", Ihm.Messages[1]);
+            Assert.AreEqual(2, Serveur.Scalaire(Gc, "SELECT count(*) FROM BPreetabli WHERE IdPeriodeDeclaration = 204105"));
+            Assert.AreEqual(1, Serveur.Scalaire(Gc, "SELECT count(*) FROM BEntCnss WHERE IdPeriodeDeclaration = 204105"));
+            Assert.AreEqual(2, Serveur.Scalaire(Gc, "SELECT count(*) FROM BDeclaration WHERE IdPeriodeDeclaration = 204105"));
         }
 
         [Test]

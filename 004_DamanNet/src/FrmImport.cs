@@ -86,8 +86,9 @@ namespace DamanNet
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@IdPeriodeDeclaration", PeriodeDeclaration);
                 // Existing rows for this period are removed before the file is parsed, so a
-                // re-import replaces rather than adds. Each delete failure is only shown, and the
-                // import carries on.
+                // re-import replaces rather than adds; the removal is kept only once the whole file
+                // has been read. Each delete failure is only shown, and the import carries on.
+                cmd.Transaction = GcConnection.BeginTransaction();
                 cmd.CommandText = "DELETE BPreetabli where IdPeriodeDeclaration = @IdPeriodeDeclaration";
                 try
                 {
@@ -144,12 +145,13 @@ namespace DamanNet
                           
                             // The A01 affiliate number (chars 3 to 9) and period (chars 10 to 15)
                             // must match the employer and the selected period. Otherwise the
-                            // import stops before anything is saved, but the deletes above have
-                            // already run.
+                            // import stops before anything is saved, and the deletes above are
+                            // undone.
                             if (Affil.Trim() != NumAff.Trim() || NumRef != PeriodeDeclaration)
                             {
                                 MessageBox.Show("Contenu fichier préetabli Invalide", "Dorlavo",
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                cmd.Transaction.Rollback();
                                 return;
                             }
                             NumAffilie = Convert.ToInt32(ligne.Substring(3, 7));
@@ -222,6 +224,7 @@ namespace DamanNet
                             // parsed rows are written.
                             MessageBox.Show("Erreur dans Fichier Préetabli", "Dorlavo", MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
+                            cmd.Transaction.Rollback();
                             return;
                         }
                     }
@@ -230,6 +233,7 @@ namespace DamanNet
                         break;
                     }
                 }
+                cmd.Transaction.Commit();
                 // Parsed rows reach the database only here, after the whole file has been read.
                 Validate();
                 bPreetabliBindingSource.EndEdit();
@@ -281,7 +285,7 @@ namespace DamanNet
                                   Convert.ToDateTime(cmbPeriode.ActiveRow.Cells["DateDebut"].Value).Date);
                 // Staff whose leaving date is before the first day of the period are marked 'SO'.
                 cmd.CommandText = "Update BDeclaration set Situation = 'SO' where matricule in " +
-                                  "(select matricule from personnel where DateSortie < @DateDebut)";
+                                  "(select matricule from personnel where DateSortie < @DateDebut) and IdPeriodeDeclaration = @IdPeriodeDeclaration";
                 try
                 {
                     cmd.ExecuteNonQuery();
@@ -351,8 +355,14 @@ select IdPeriodeDeclaration, Matricule, NomPrenom, Cin, DureePresence,isnull(cns
             catch (Exception exe)
             {
                 // Catches file-open errors and parse or update exceptions that the inner handlers
-                // don't handle.
+                // don't handle; deletes not yet kept are undone.
+                if (cmd.Transaction != null) cmd.Transaction.Rollback();
                 MessageBox.Show("Erreur Import " + exe.Message, "Dorlavo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // The file is released, so that it can be replaced and imported again.
+                if (sr != null) sr.Close();
             }
         }
 
