@@ -161,7 +161,12 @@ namespace GpTests
             Assert.AreEqual("PRIME DE TEST", Ihm.Controle(fiche, "txtLibelle").Text);
             Assert.AreEqual("Dirhams", Ihm.Controle(fiche, "txtUniteSaisie").Text);
             GridBase grille = C<GridBase>(fiche, "GridSaisie");
-            Taper(grille, Nouvelle(grille, "  Q912", Date(ex, 3, 15)), "NbrUnite", "500,50");
+            // An empty date is refused with its message, and the date typed next is kept.
+            UltraGridRow ligne = Nouvelle(grille, "  Q912", "");
+            CollectionAssert.AreEqual(new[] { "Date  ne doit pas être null" }, Ihm.Messages);
+            Ihm.FermerMessages();
+            Taper(grille, ligne, "DateOc", Date(ex, 3, 15));
+            Taper(grille, ligne, "NbrUnite", "500,50");
             Ihm.Cliquer(fiche, "btnValider");
             CollectionAssert.IsEmpty(Ihm.Messages);
             CollectionAssert.AreEqual(new[] { "  Q912|15/03/2061|500.5|1|CH912|206103" }, Saisies(11901, Id(ex, 3)));
@@ -208,6 +213,11 @@ namespace GpTests
             Choisir(fiche, "CmbPeriode", Id(ex, 4));
             Assert.AreEqual(Id(ex, 2), C<UltraCombo>(fiche, "CmbReprendre").Value);
             Assert.AreEqual(Date(ex, 2, 1), Ihm.Controle(fiche, "txtDebutReprendre").Text);
+            // Without a period to copy from, the period's entries stay.
+            Choisir(fiche, "CmbReprendre", null);
+            Ihm.Cliquer(fiche, "BtnReprendre");
+            Assert.AreEqual(1, Saisies(11903, Id(ex, 4)).Length);
+            Choisir(fiche, "CmbReprendre", Id(ex, 2));
             Ihm.Cliquer(fiche, "BtnReprendre");
             CollectionAssert.IsEmpty(Ihm.Messages);
             CollectionAssert.AreEqual(new[] { "  Q931|01/04/2063|100|1|CH1|206304", "  Q932|01/04/2063|250|1|CH1|206304" }, Saisies(11903, Id(ex, 4)));

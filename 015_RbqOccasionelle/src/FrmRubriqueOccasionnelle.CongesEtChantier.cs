@@ -27,7 +27,7 @@ namespace RbqOccasionelle
             {
                 // Zero, negative and empty default leave values are all skipped, so only positive
                 // day counts produce an entry.
-                if (!(Convert.ToDecimal(row.Cells["CongeDefaut"].Value) <= 0))
+                if (!(row.Cells["CongeDefaut"].Value is DBNull) && !(Convert.ToDecimal(row.Cells["CongeDefaut"].Value) <= 0))
                 {
                     // The lookup uses Matricule and DateOc only, so any existing entry for that
                     // employee on that date blocks the new one, whatever its pay item. This stops

@@ -26,7 +26,7 @@ namespace RbqOccasionelle
                 if (GridSaisie.ActiveCell.Column.Key == "DateOc")
                 {
                     NumMois = Convert.ToInt32(CmbPeriode.Value);
-                    if (Convert.ToBoolean(CmbPeriode.ActiveRow.Cells["Cloturee"].Value) == false)
+                    if (Convert.ToBoolean(CmbPeriode.ActiveRow.Cells["Cloturee"].Value) == false && GridSaisie.ActiveCell.Value.ToString() != "")
                     {
                         DDateOc = Convert.ToDateTime(GridSaisie.ActiveCell.Value);
                         Mois = DDateOc.Month;
@@ -102,7 +102,6 @@ namespace RbqOccasionelle
                 if (GridSaisie.ActiveCell.Column.Key == "DateOc")
                 {
                     Mat = GridSaisie.ActiveRow.Cells["Matricule"].Text;
-                    Ddatoc = Convert.ToDateTime(GridSaisie.ActiveCell.Value);
 
                     if (GridSaisie.ActiveCell.Value.ToString() == "")
                     {
@@ -111,6 +110,7 @@ namespace RbqOccasionelle
                         GridSaisie.PerformAction(UltraGridAction.ExitEditMode);
                         return;
                     }
+                    Ddatoc = Convert.ToDateTime(GridSaisie.ActiveCell.Value);
                     // Matricule plus DateOc is the key of the local table. Refusing a second entry
                     // with the same pair keeps the dataset from raising a constraint error later.
                     Dr = DsRubrqOccasnl1.RubriqueOccasionnelle.FindByMatriculeDateOc(GridSaisie.ActiveRow.Cells["Matricule"].Text,Convert.ToDateTime(GridSaisie.ActiveCell.Value));
@@ -303,7 +303,7 @@ namespace RbqOccasionelle
         {
             rubriqueOccasionnelleTableAdapter.Fill(DsRubrqOccasnl1.RubriqueOccasionnelle, Convert.ToInt32(CmbReprendre.Value), Convert.ToInt32(CmbRubrique.Value));
             
-            if (CmbPeriode.Text.Trim() == "" || CmbRubrique.Text.Trim() == "" || CmbReprendre.Text.Trim() == null)
+            if (CmbPeriode.Text.Trim() == "" || CmbRubrique.Text.Trim() == "" || CmbReprendre.Text.Trim() == "")
                 return;
             
             // Period ids are compared as numbers. Nothing is copied unless the target period id is
