@@ -106,7 +106,7 @@ namespace Rubrique
            // with exactly one.
            foreach (dsSsRubrique.AssietteRow ass in dsSsRubrique1.Assiette)
            {
-               // A failing delete or insert is ignored for that assiette, and the loop carries on
+               // A failing delete or insert is shown for that assiette, and the loop carries on
                // with the next one.
                try
                {
@@ -118,8 +118,8 @@ namespace Rubrique
                    txtcmd.Parameters.AddWithValue("@rubrique", ultraGrid1.ActiveRow.Cells["Rubrique"].Value);
                    txtcmd.ExecuteNonQuery();
                }
-               catch
-               {}
+               catch (Exception ex)
+               { MessageBox.Show(ex.Message); }
                if (ass.Soumise1 == true)
                {
                    try
@@ -130,8 +130,8 @@ namespace Rubrique
                        txtcmd.Parameters.AddWithValue("@assiette", ass.assiette);
                        txtcmd.ExecuteNonQuery();
                    }
-                   catch
-                   { }
+                   catch (Exception ex)
+                   { MessageBox.Show(ex.Message); }
                }
            }
            GcConnection.Close();
