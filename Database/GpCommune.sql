@@ -60,7 +60,7 @@ CREATE TABLE Global (
 
 CREATE TABLE MotPasse (
     NomUtilisateur nvarchar(20) NOT NULL PRIMARY KEY,
-    MotPasse nvarchar(20) NULL
+    MotPasse nvarchar(64) NULL
 )
 
 CREATE TABLE AutMenu (

@@ -4,8 +4,9 @@
 CREATE LOGIN GpAdmin WITH PASSWORD = 'ADMIN'
 CREATE LOGIN GpDEMO WITH PASSWORD = 'DEMO'
 
-INSERT INTO MotPasse (NomUtilisateur, MotPasse) VALUES ('Admin', 'ADMIN')
-INSERT INTO MotPasse (NomUtilisateur, MotPasse) VALUES ('DEMO', 'DEMO')
+-- MotPasse garde le sel et l'empreinte PBKDF2 du mot de passe (FrmMotpasse.Empreinte), jamais le mot de passe.
+INSERT INTO MotPasse (NomUtilisateur, MotPasse) VALUES ('Admin', '9HzmNB4jb2Ndb4N36SxReAjMDquR9CmjQW4owIu4bsLCOO0u')
+INSERT INTO MotPasse (NomUtilisateur, MotPasse) VALUES ('DEMO', 'YEsRgfwTrL8fketVvi52DtgfeBQUHJxPV8gGA15xj3SGIgY8')
 INSERT INTO Global (NomClient) VALUES ('STANDARD')
 INSERT INTO Exercice (Exercice) VALUES (2026)
 

@@ -113,7 +113,7 @@ namespace GpTests
             try
             {
                 CollectionAssert.IsEmpty(Ihm.Messages);
-                Assert.AreEqual("NOUVEAU", Serveur.Scalaire("GpCommune", "SELECT MotPasse FROM MotPasse WHERE NomUtilisateur = 'Admin'"));
+                Assert.IsTrue(Session.Garde("Admin", "NOUVEAU"));
                 Assert.IsTrue(ConnexionAdmin("NOUVEAU"));
                 Assert.IsFalse(ConnexionAdmin(Session.MotPasseAdmin));
                 SqlConnection.ClearAllPools();

@@ -66,7 +66,7 @@ namespace GpTests
         {
             Ihm.Fermer(MotPasse("DRT1", "PW1", "btnAjouter"));
             CollectionAssert.IsEmpty(Ihm.Messages);
-            Assert.AreEqual("PW1", Serveur.Scalaire("GpCommune", "SELECT MotPasse FROM MotPasse WHERE NomUtilisateur = 'DRT1'"));
+            Assert.IsTrue(Session.Garde("DRT1", "PW1"));
             ClasseStatic.ClsInitial();
             ClasseStatic.NomServeur = Serveur.NomServeur;
             FrmLogin login = Ihm.Afficher(new FrmLogin());
@@ -94,7 +94,7 @@ namespace GpTests
             Utilisateur("DRT4", "ANCIEN");
             Ihm.Fermer(MotPasse("DRT4", "NOUVEAU", "btnModifier"));
             CollectionAssert.IsEmpty(Ihm.Messages);
-            Assert.AreEqual("NOUVEAU", Serveur.Scalaire("GpCommune", "SELECT MotPasse FROM MotPasse WHERE NomUtilisateur = 'DRT4'"));
+            Assert.IsTrue(Session.Garde("DRT4", "NOUVEAU"));
             Assert.IsTrue(Connexion("DRT4", "NOUVEAU"));
             Assert.IsFalse(Connexion("DRT4", "ANCIEN"));
 
@@ -113,7 +113,7 @@ namespace GpTests
             CollectionAssert.AreEqual(new[] { "Le nom de l'utilisateur est obligatoire." }, Ihm.Messages);
             Ihm.Fermer(MotPasse("DEMO", "AUTRE", "btnAjouter"));
             CollectionAssert.AreEqual(new[] { "Cet utilisateur existe déjà." }, Ihm.Messages);
-            Assert.AreEqual("DEMO", Serveur.Scalaire("GpCommune", "SELECT MotPasse FROM MotPasse WHERE NomUtilisateur = 'DEMO'"));
+            Assert.IsTrue(Session.Garde("DEMO", "DEMO"));
             Assert.IsTrue(Connexion("DEMO", "DEMO"));
             Ihm.Fermer(MotPasse("admin", "X", "btnAjouter"));
             CollectionAssert.AreEqual(new[] { "Le nom ADMIN est réservé à l'administrateur." }, Ihm.Messages);

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using DllBase;
 
 namespace GpTests
@@ -7,6 +9,13 @@ namespace GpTests
     {
         /// <summary>Identifiants de la première installation (Database/Setup.sql).</summary>
         public const string MotPasseAdmin = "ADMIN", Utilisateur = "DEMO", MotPasseUtilisateur = "DEMO";
+
+        /// <summary>Vrai si la ligne MotPasse de l'utilisateur garde l'empreinte de ce mot de passe (sel, puis PBKDF2), et non le mot de passe.</summary>
+        public static bool Garde(string nom, string motPasse)
+        {
+            byte[] garde = Convert.FromBase64String((string)Serveur.Scalaire("GpCommune", "SELECT MotPasse FROM MotPasse WHERE NomUtilisateur = @n", "@n", nom));
+            return new System.Security.Cryptography.Rfc2898DeriveBytes(motPasse, garde.Take(16).ToArray(), 10000).GetBytes(20).SequenceEqual(garde.Skip(16));
+        }
 
         /// <summary>Comme FrmMenuAdmin.btnOk_Click après un mot de passe administrateur accepté.</summary>
         public static void Admin()

@@ -538,7 +538,7 @@ namespace GpAdmin
                     ComCommun.ExecuteNonQuery();
                     ComCommun.Parameters.Clear();
                     ComCommun.CommandText = "update MotPasse set MotPasse = @MotPasse where nomutilisateur = 'admin'";
-                    ComCommun.Parameters.AddWithValue("@MotPasse", txtNouveau.Text);
+                    ComCommun.Parameters.AddWithValue("@MotPasse", FrmMotpasse.Empreinte(txtNouveau.Text));
                     ComCommun.ExecuteNonQuery();
                     ClasseStatic.MotPasseAdmin = txtNouveau.Text;
                     ConnectionCommune.Close();

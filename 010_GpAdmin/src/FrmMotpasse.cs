@@ -55,6 +55,18 @@ namespace GpAdmin
             return false;
         }
 
+        /// <summary>Ce que MotPasse garde d'un mot de passe : sel et empreinte PBKDF2, en base 64 ; jamais le mot de passe.</summary>
+        internal static string Empreinte(string motPasse)
+        {
+            using (var derive = new System.Security.Cryptography.Rfc2898DeriveBytes(motPasse, 16, 10000))
+            {
+                byte[] garde = new byte[36];
+                derive.Salt.CopyTo(garde, 0);
+                derive.GetBytes(20).CopyTo(garde, 16);
+                return Convert.ToBase64String(garde);
+            }
+        }
+
         private static string Litteral(string motPasse) { return "'" + motPasse.Replace("'", "''") + "'"; }
 
         private bool Existe(string nom)
@@ -77,7 +89,7 @@ namespace GpAdmin
                 }
                 SqlCommand cmd = new SqlCommand(sqlLigne, ConnectionCommune);
                 cmd.Parameters.AddWithValue("@Nom", nom);
-                cmd.Parameters.AddWithValue("@MotPasse", txtMotPasse.Text);
+                cmd.Parameters.AddWithValue("@MotPasse", Empreinte(txtMotPasse.Text));
                 cmd.ExecuteNonQuery();
                 new SqlCommand(sqlLogin, ConnectionCommune).ExecuteNonQuery();
             }
