@@ -30,10 +30,11 @@ namespace GpTests
             catch (SqlException) { return false; }
         }
 
-        /// <summary>Un utilisateur de paie (ligne MotPasse et login), comme FrmMotpasse le crée.</summary>
+        /// <summary>Un utilisateur de paie (ligne MotPasse et login), comme FrmMotpasse le crée ; la ligne ne garde pas le
+        /// mot de passe en clair (FrmMotpasse y met son empreinte, que rien ne lit).</summary>
         private static void Utilisateur(string nom, string motPasse)
         {
-            Serveur.Executer("GpCommune", "INSERT INTO MotPasse (NomUtilisateur, MotPasse) VALUES (@n, @p)", "@n", nom, "@p", motPasse);
+            Serveur.Executer("GpCommune", "INSERT INTO MotPasse (NomUtilisateur) VALUES (@n)", "@n", nom);
             Serveur.Executer("master", "CREATE LOGIN [Gp" + nom + "] WITH PASSWORD = '" + motPasse + "'");
         }
 
